@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using CADDYFRAMELib;
+
+namespace CADdyAddIn
+{
+    class CommandPoolBase
+    {
+        private ICADdyCommandPool _pool;
+        internal delegate int FuncExecute(int cmd, int data, string command);
+        private List<ICADdyCommand> _commands = new List<ICADdyCommand>();
+        private List<ICADdyCommandPool> _pools = new List<ICADdyCommandPool>();
+        internal CommandPoolBase(string name, CommandPoolBase parent)
+        {
+            ICADdyCommandPool rtbase = (null == parent) ? CADdy.FrameManager.RootCommandPool : parent._pool;
+            _pool = rtbase.CommandPools.Find(name);
+            if (null == _pool)
+                _pool = rtbase.AddCommandPool(name);
+            AddCommandPool(this);
+        }
+        internal virtual void Dispose()
+        {
+             foreach (ICADdyCommand cmd in _commands)
+            {
+                cmd.Delete();
+            }
+            foreach (ICADdyCommandPool pool in _pools)
+            {
+                pool.Delete();
+            }
+
+            if (((_pool.CommandPools).Count == 0) && (_pool.Commands.Count == 0))
+                _pool.Delete();
+        }
+        internal ICADdyCommandPool AddPool(string poolName)
+        {
+            ICADdyCommandPool pool = _pool.AddCommandPool(poolName);
+            _pools.Add(pool);
+            return pool;
+        }
+
+        private static List<CommandPoolBase> _allPools = new List<CommandPoolBase>();
+        private static void AddCommandPool(CommandPoolBase pool)
+        {
+            _allPools.Add(pool);
+        }
+        internal static void DisposeAll()
+        {
+            foreach(CommandPoolBase pool in _allPools)
+                pool.Dispose();
+            _allPools.Clear();
+        }
+    }
+}

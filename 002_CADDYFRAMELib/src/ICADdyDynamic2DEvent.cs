@@ -1,0 +1,62 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace CADDYFRAMELib
+{
+
+	/// <summary>
+	/// Interface ICADdyDynamic2DEvent wrapper class
+	/// </summary>
+	[ComImport]
+	[Guid("54D2F45A-2BE6-11D4-AC8F-00105A4925FC")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface ICADdyDynamic2DEvent
+	{
+		/// <summary>
+		/// DISPID: 1
+		/// </summary>
+		[DispId(1)]
+		CADDYDATATYPESLib.CADdy2DPosition Position2D
+		{
+			[DispId(1)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		/// <summary>
+		/// DISPID: 2
+		/// </summary>
+		[DispId(2)]
+		double XPosition
+		{
+			[DispId(2)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		/// <summary>
+		/// DISPID: 3
+		/// </summary>
+		[DispId(3)]
+		double YPosition
+		{
+			[DispId(3)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		/// <summary>
+		/// DISPID: 4
+		/// </summary>
+		[DispId(4)]
+		CADdyPointDefinition PointDefinition
+		{
+			[DispId(4)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+	}
+}

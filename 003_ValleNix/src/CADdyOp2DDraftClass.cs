@@ -1,0 +1,78 @@
+namespace ValleNix
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("54D2FAD1-2BE6-11d4-AC8F-00105A4925FC"), TypeLibType((short) 2)]
+    [System.Runtime.InteropServices.ComImport()]
+    [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
+    [ClassInterface((short)0)]
+    public class CADdyOp2DDraftClass : ICADdyOp2DDraft, CADdyOp2DDraft, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyParent, ICADdyChild, ICADdyOpObject, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
+    {
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern CADdyOp2DSketchboard FindOp2DSketchboard([In, MarshalAs(UnmanagedType.BStr)] string sName);
+        [DispId(4)]
+        public virtual extern void GetSize(out double pdSizeX, out double pdSizeY);
+        [DispId(5)]
+        public virtual extern void SetSize([In] double dSizeX, [In] double dSizeY);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ICADdyObject Copy();
+        public virtual extern void Delete();
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_Value([In, MarshalAs(UnmanagedType.BStr)] string sPropertyName);
+        public virtual extern void set_Value([In, MarshalAs(UnmanagedType.BStr)] string sPropertyName, [In, MarshalAs(UnmanagedType.Struct)] object pvValue);
+        public virtual extern void Add([MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0000);
+        public virtual extern void Remove([MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0001);
+        public virtual extern void ScanTree([In, MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink);
+        public virtual extern void ScanTreeCP();
+        public virtual extern void ScanTreeKindOf([In, MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink, [In, MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+        public virtual extern void ScanTreeKindOfCP([In, MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+        public virtual extern void AddUserAttString([In, MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeString pIUserAttTypeString, [In, MarshalAs(UnmanagedType.BStr)] string sValue, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstString ppIUserAttInstString);
+        public virtual extern void AddUserAttReal([In, MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeReal pIUserAttTypeReal, [In] double dValue, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstReal ppIUserAttInstReal);
+        public virtual extern void AddUserAttFile([In, MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeFile pIUserAttTypeFile, [In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdyFileName pIFileName, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstFile ppIUserAttInstFile);
+        public virtual extern void RemoveUserAttributeByValue([In, MarshalAs(UnmanagedType.Interface)] ICADdyUserAttType pIUserAttType, [In, MarshalAs(UnmanagedType.BStr)] string sValue);
+        public virtual extern void RemoveUserAttribute([In, MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void Reset();
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnSplit([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnMerge([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnCopy([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnModify();
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnDelete();
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnNotify([In, MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnAddChild([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnRemoveChild([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnInitModify();
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnExitModify();
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnInitDynamic();
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnExitDynamic();
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnAbortDynamic();
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOn2DModify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOn3DModify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnAddToParent([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnRemoveFromParent([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+        [TypeLibFunc((short) 1)]
+        public virtual extern void FireOnModifyAppearance();
+        public virtual extern void Notify([In, MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In, MarshalAs(UnmanagedType.IUnknown)] object pData);
+    }
+}

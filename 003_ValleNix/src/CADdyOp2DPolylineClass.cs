@@ -1,0 +1,125 @@
+namespace ValleNix
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DD3D6A3E-DBEC-11D4-909C-0060974B166B"), ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
+    [ComImport]
+    public class CADdyOp2DPolylineClass : ICADdyOp2DPolyline, CADdyOp2DPolyline, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp2DElement, ICADdyOpCurve, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddPosition([In] int lIndex, [In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DPosition pI2DPosition);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void RemovePosition([In] int lIndex);
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ICADdyObject Copy();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_Value([In, MarshalAs(UnmanagedType.BStr)] string sPropertyName);
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Value([In, MarshalAs(UnmanagedType.BStr)] string sPropertyName, [In, MarshalAs(UnmanagedType.Struct)] object pvValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Add([MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0000);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Remove([MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0001);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTree([In, MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeCP();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeKindOf([In, MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink, [In, MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeKindOfCP([In, MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitDynamicMode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ExitDynamicMode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AbortDynamicMode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Modify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void XXX([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ICADdyOp2DElement YYY();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ZZZ();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitModifyMode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ExitModifyMode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ICADdyOpCurve Split([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DPosition pI2DPosition);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Trim([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DPosition pI2DPosition1, [In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DPosition pI2DPosition2);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern double get_Distance([In, MarshalAs(UnmanagedType.Interface)] ICADdyOpCurve pIOpCurve);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern CADDYDATATYPESLib.CADdy2DPosition get_ClosestToPosition([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DPosition pI2DPosition);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern int get_CountIntersections([In, MarshalAs(UnmanagedType.Interface)] ICADdyOpCurve pOther);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern double get_IthIntersection([In, MarshalAs(UnmanagedType.Interface)] ICADdyOpCurve pOther, [In] int iIdx);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttString([In, MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeString pIUserAttTypeString, [In, MarshalAs(UnmanagedType.BStr)] string sValue, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstString ppIUserAttInstString);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttReal([In, MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeReal pIUserAttTypeReal, [In] double dValue, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstReal ppIUserAttInstReal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttFile([In, MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeFile pIUserAttTypeFile, [In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdyFileName pIFileName, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstFile ppIUserAttInstFile);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveUserAttributeByValue([In, MarshalAs(UnmanagedType.Interface)] ICADdyUserAttType pIUserAttType, [In, MarshalAs(UnmanagedType.BStr)] string sValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveUserAttribute([In, MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Reset();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x1)]
+        public virtual extern void FireOnSplit([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnMerge([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnCopy([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnModify();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x1)]
+        public virtual extern void FireOnDelete();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x1)]
+        public virtual extern void FireOnNotify([In, MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x1)]
+        public virtual extern void FireOnAddChild([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x1)]
+        public virtual extern void FireOnRemoveChild([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnInitModify();
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnExitModify();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x1)]
+        public virtual extern void FireOnInitDynamic();
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnExitDynamic();
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnAbortDynamic();
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOn2DModify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOn3DModify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
+        [TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnAddToParent([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x1)]
+        public virtual extern void FireOnRemoveFromParent([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x1)]
+        public virtual extern void FireOnModifyAppearance();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Notify([In, MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In, MarshalAs(UnmanagedType.IUnknown)] object pData);
+    }
+}

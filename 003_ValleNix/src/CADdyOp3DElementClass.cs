@@ -1,0 +1,183 @@
+namespace ValleNix
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
+    [Guid("EAA818D3-208D-11D6-996A-00105A492792")]
+    [ComImport()]
+    public class CADdyOp3DElementClass : ICADdyOp3DElement, CADdyOp3DElement, _ICADdyAttributeEvents_Event, ICADdyObject, CADDYCOMPONENTLib.ICADdyComponent, ICADdyParent, ICADdyChild, ICADdyOpObject, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
+    {
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitDynamicMode();
+
+        [DispId(8)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ExitDynamicMode();
+
+        [DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AbortDynamicMode();
+
+        [DispId(11)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Modify([In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
+
+        [DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void XXX([In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
+
+        [DispId(14)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ICADdyOp3DElement YYY();
+
+        [DispId(15)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ZZZ();
+
+        [DispId(16)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitModifyMode();
+
+        [DispId(17)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ExitModifyMode();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ICADdyObject Copy();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_Value([In(), MarshalAs(UnmanagedType.BStr)] string sPropertyName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Value([In(), MarshalAs(UnmanagedType.BStr)] string sPropertyName, [In(), MarshalAs(UnmanagedType.Struct)] object pvValue);
+        
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Add([MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0000);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Remove([MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0001);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTree([In(), MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeCP();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeKindOf([In(), MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink, [In(), MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeKindOfCP([In(), MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttString([In(), MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeString pIUserAttTypeString, [In(), MarshalAs(UnmanagedType.BStr)] string sValue, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstString ppIUserAttInstString);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttReal([In(), MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeReal pIUserAttTypeReal, [In()] double dValue, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstReal ppIUserAttInstReal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttFile([In(), MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeFile pIUserAttTypeFile, [In(), MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdyFileName pIFileName, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstFile ppIUserAttInstFile);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveUserAttributeByValue([In(), MarshalAs(UnmanagedType.Interface)] ICADdyUserAttType pIUserAttType, [In(), MarshalAs(UnmanagedType.BStr)] string sValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveUserAttribute([In(), MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Reset();
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnSplit([In(), MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnMerge([In(), MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnCopy([In(), MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnModify();
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnDelete();
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnNotify([In(), MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnAddChild([In(), MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnRemoveChild([In(), MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnInitModify();
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnExitModify();
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnInitDynamic();
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnExitDynamic();
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnAbortDynamic();
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOn2DModify([In(), MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOn3DModify([In(), MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnAddToParent([In(), MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnRemoveFromParent([In(), MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireOnModifyAppearance();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Notify([In(), MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In(), MarshalAs(UnmanagedType.IUnknown)] object pData);
+    }
+}

@@ -1,0 +1,25 @@
+namespace ValleNix {
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport()]
+    [Guid("54D2FC09-2BE6-11D4-AC8F-00105A4925FC")]
+    [TypeLibType(((short)(4160)))]
+    public interface ICADdyClasses : System.Collections.IEnumerable {
+        
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
+            "50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CADdyClass Find([In()] [MarshalAs(UnmanagedType.BStr)] string sName);
+        
+        [DispId(100)]
+        [TypeLibFunc(((short)(1)))]
+        void Init([In()] [MarshalAs(UnmanagedType.Interface)] CADdyClass pISuperClass);
+    }
+}

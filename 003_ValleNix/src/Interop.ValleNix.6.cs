@@ -1,0 +1,216 @@
+namespace ValleNix
+{
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using CADDYDATATYPESLib;
+	using CADDYCOMPONENTLib;
+	
+	
+	[ComImport()]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
+	[Guid("54D2FAB6-2BE6-11D4-AC8F-00105A4925FC")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class CADdyOp2DImageClass : ICADdyOp2DImage, CADdyOp2DImage, _ICADdyAttributeEvents_Event, ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp2DElement, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		public virtual extern void Invert();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void GetWrapped(
+						[ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern ICADdyObject Copy();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object get_Value(
+						[In()] [MarshalAs(UnmanagedType.BStr)] string sPropertyName);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		public virtual extern void set_Value(
+						[In()] [MarshalAs(UnmanagedType.BStr)] string sPropertyName, 
+						[In()] [MarshalAs(UnmanagedType.Struct)] object pvValue);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Add(
+						[MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0000);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Remove(
+						[MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0001);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ScanTree(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ScanTreeCP();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ScanTreeKindOf(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink, 
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ScanTreeKindOfCP(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void InitDynamicMode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ExitDynamicMode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void AbortDynamicMode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Modify(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdy2DTransform pI2DTransform);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void XXX(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdy2DTransform pI2DTransform);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern ICADdyOp2DElement YYY();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ZZZ();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void InitModifyMode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ExitModifyMode();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void AddUserAttString(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeString pIUserAttTypeString, 
+						[In()] [MarshalAs(UnmanagedType.BStr)] string sValue, 
+						[MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstString ppIUserAttInstString);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void AddUserAttReal(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeReal pIUserAttTypeReal, 
+						[In()] double dValue, 
+						[MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstReal ppIUserAttInstReal);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void AddUserAttFile(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeFile pIUserAttTypeFile, 
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdyFileName pIFileName, 
+						[MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstFile ppIUserAttInstFile);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void RemoveUserAttributeByValue(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyUserAttType pIUserAttType, 
+						[In()] [MarshalAs(UnmanagedType.BStr)] string sValue);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void RemoveUserAttribute(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void Reset();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnSplit(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnMerge(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnCopy(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnModify();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnDelete();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnNotify(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnAddChild(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnRemoveChild(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnInitModify();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnExitModify();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnInitDynamic();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnExitDynamic();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnAbortDynamic();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOn2DModify(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdy2DTransform pI2DTransform);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOn3DModify(
+						[In()] [MarshalAs(UnmanagedType.Interface)] CADdy3DTransform pI3DTransform);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnAddToParent(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnRemoveFromParent(
+						[In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		public virtual extern void FireOnModifyAppearance();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Notify(
+						[In()] [MarshalAs(UnmanagedType.BStr)] string bstrEventName, 
+						[In()] [MarshalAs(UnmanagedType.IUnknown)] object pData);
+	}
+}

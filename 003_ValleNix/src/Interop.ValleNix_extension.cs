@@ -1,0 +1,182 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ValleNix;
+using CADDYCOMPONENTLib;
+using CADDYDATATYPESLib;
+
+namespace ValleNix
+{
+    #region Classes
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("54D2FA92-2BE6-11D4-AC8F-00105A4925FC")]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(
+        "ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0" +
+            "\0")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public class CADdyOp2DPointClass : ICADdyOp2DPoint, CADdyOp2DPoint, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp2DElement, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ICADdyObject Copy();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+
+        [IndexerName("Value")]
+        public virtual extern object this[[In()] [MarshalAs(UnmanagedType.BStr)] string sPropertyName]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Add([MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0000);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Remove([MarshalAs(UnmanagedType.Interface)] ICADdyChild __MIDL__ICADdyParent0001);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTree([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeCP();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeKindOf([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyScanTreeEventSink pIScanTreeEventSink, [In()] [MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScanTreeKindOfCP([In()] [MarshalAs(UnmanagedType.Interface)] CADdyClass pIClass);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitDynamicMode();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ExitDynamicMode();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AbortDynamicMode();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Modify([In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void XXX([In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ICADdyOp2DElement YYY();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ZZZ();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitModifyMode();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ExitModifyMode();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttString([In()] [MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeString pIUserAttTypeString, [In()] [MarshalAs(UnmanagedType.BStr)] string sValue, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstString ppIUserAttInstString);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttReal([In()] [MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeReal pIUserAttTypeReal, [In()] double dValue, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstReal ppIUserAttInstReal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddUserAttFile([In()] [MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeFile pIUserAttTypeFile, [In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdyFileName pIFileName, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstFile ppIUserAttInstFile);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveUserAttributeByValue([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyUserAttType pIUserAttType, [In()] [MarshalAs(UnmanagedType.BStr)] string sValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveUserAttribute([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void Reset();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnSplit([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnMerge([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnCopy([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnModify();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnDelete();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnNotify([In()] [MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnAddChild([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnRemoveChild([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnInitModify();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnExitModify();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnInitDynamic();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnExitDynamic();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnAbortDynamic();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOn2DModify([In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOn3DModify([In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnAddToParent([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnRemoveFromParent([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void FireOnModifyAppearance();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Notify([In()] [MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pData);
+    }
+    #endregion // Classes
+}

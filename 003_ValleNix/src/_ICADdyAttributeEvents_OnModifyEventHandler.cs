@@ -1,0 +1,7 @@
+namespace ValleNix
+{
+	using System.Runtime.InteropServices;
+
+	[ComVisible(false)]
+	public delegate void _ICADdyAttributeEvents_OnModifyEventHandler();
+}

@@ -1,0 +1,13 @@
+namespace ValleNix
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+
+	[ComImport, TypeLibType((short) 0x1000), Guid("5C110281-D66F-11D4-9097-0060974B166B"), InterfaceType((short) 2)]
+	public interface _ICADdyScanTreeEvents
+	{
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+		void OnScanTree([In] [MarshalAs(UnmanagedType.Interface)] ICADdyChild pIChild);
+	}
+}

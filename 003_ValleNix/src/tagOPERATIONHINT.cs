@@ -1,0 +1,9 @@
+namespace ValleNix
+{
+	public enum tagOPERATIONHINT
+	{
+		OPERATIONHINT_NONE = 0,
+		OPERATIONHINT_GENERAL = 1,
+		OPERATIONHINT_TRANSFORM_ONLY = 3
+	}
+}

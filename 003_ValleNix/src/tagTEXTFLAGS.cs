@@ -1,0 +1,10 @@
+namespace ValleNix
+{
+	public enum tagTEXTFLAGS
+	{
+		TEXTFLAGS_NONE = 0,
+		TEXTFLAGS_TRUETYPESMALLER = 1,
+		TEXTFLAGS_XMLFORMAT = 2,
+		TEXTFLAGS_USECLIPCOLOR = 4
+	}
+}
