@@ -691,7 +691,7 @@ namespace CADdyAddIn
         /// <summary>
         /// Returns defaultValue when the object has no attribute of that name.
         /// </summary>
-        internal static string GetAttribute(ICADdyOpObject opObj, string name, string defaultValue)
+        internal static string GetAttribute(ICADdyOpObject opObj, string name, string defaultValue = null)
         {
             ICADdyOpUserAttInst attribute = FindAttribute(opObj, name);
             if (attribute != null)

@@ -333,7 +333,7 @@ namespace CADdyAddIn
                             (ValleNix.CADdyOp2DFace)child;
                         ValleNix.tagCOLLISIONCHECK collide =
                             face.CheckCollision(_symbol as ValleNix.ICADdyOp2DElement);
-                        if (collide != ValleNix.tagCOLLISIONCHECK.COLLISIONCHECK_NONE)
+                        if (collide != ValleNix.tagCOLLISIONCHECK.COLLISIONCHECK_OUTSIDE)
                         {
                             _list.Add(obj);
                         }
@@ -426,7 +426,7 @@ namespace CADdyAddIn
                     {
                         ValleNix.tagCOLLISIONCHECK collide =
                             _face.CheckCollision(obj as ValleNix.ICADdyOp2DElement);
-                        if (collide != ValleNix.tagCOLLISIONCHECK.COLLISIONCHECK_NONE)
+                        if (collide != ValleNix.tagCOLLISIONCHECK.COLLISIONCHECK_OUTSIDE)
                         {
                             _list.Add(obj);
                         }
@@ -974,7 +974,7 @@ namespace CADdyAddIn
                 {
                     ValleNix.ICADdyOpCurve line =
                         firstopobject as ValleNix.ICADdyOpCurve;
-                    double dist = line.ClosestToPosition[pos].Difference(pos).Length;
+                    double dist = line.get_ClosestToPosition(pos).Difference(pos).Length;
                     if (dist < firstdistance)
                     {
                         firstline = firstopobject as ValleNix.ICADdyOp2DStraSeg;

@@ -69,5 +69,15 @@ namespace CADDYFRAMELib
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[DispId(24)]
 		public virtual extern string ScanCmdLine([In] int lData, [In] int lIdx);
+
+		public virtual extern CADdyCommandPool RootCommandPool { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		public virtual extern CADdyOptionsPools OptionsPools { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		public virtual extern CADdyTargetManager TargetManager { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		public virtual extern CADdyUndoRedoManager UndoRedoManager { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		public virtual extern CADdyGraficRefreshManager GraficRefreshManager { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

@@ -31,5 +31,7 @@ namespace CADDYFRAMELib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string get_Id();
+
+		extern ValleNix.CADdyClass ValleNix.ICADdyObject.ClassInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

@@ -35,5 +35,7 @@ namespace CADDYFRAMELib
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")]out uint pObj);
+
+		public virtual extern CADdyOptions Current { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

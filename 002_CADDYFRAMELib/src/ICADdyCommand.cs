@@ -30,5 +30,10 @@ namespace CADDYFRAMELib
 		[DispId(9)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void Send([MarshalAs(UnmanagedType.BStr)]string pcParameter);
+		
+		string FullName { get; }
+	}
+	
+	public interface CADdyCommand : ICADdyCommand {
 	}
 }

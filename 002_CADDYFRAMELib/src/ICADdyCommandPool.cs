@@ -41,5 +41,12 @@ namespace CADDYFRAMELib
 		[return: MarshalAs(UnmanagedType.Interface)]
 		CADdyCommand AddCommandCP([In, MarshalAs(UnmanagedType.BStr)]string sCommandName, 
 			[In]tagCMDFLAG lFlag);
+		
+		CADdyCommandPools CommandPools { get; }
+		CADdyCommands Commands { get; }
+		string FullName { get; }
+	}
+	
+	public interface CADdyCommandPool : ICADdyCommandPool {
 	}
 }

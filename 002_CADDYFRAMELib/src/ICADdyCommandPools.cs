@@ -24,5 +24,10 @@ namespace CADDYFRAMELib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		CADdyCommandPool Find([In, MarshalAs(UnmanagedType.BStr)]string sPoolName);
+		
+		int Count { get; }
+	}
+	
+	public interface CADdyCommandPools : ICADdyCommandPools {
 	}
 }

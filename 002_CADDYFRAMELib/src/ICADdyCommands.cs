@@ -24,5 +24,10 @@ namespace CADDYFRAMELib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		CADdyCommand Find([In, MarshalAs(UnmanagedType.BStr)]string sName);
+		
+		int Count { get; }
+	}
+	
+	public interface CADdyCommands : ICADdyCommands {
 	}
 }

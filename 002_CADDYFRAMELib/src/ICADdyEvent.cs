@@ -82,4 +82,7 @@ namespace CADDYFRAMELib
         [DispId( 14 )]
         void ChgToSketchBoardChange([In, MarshalAs( UnmanagedType.Interface )] ValleNix.CADdyOp2DSketchboard pI2DSketchBoard1, [In, MarshalAs( UnmanagedType.Interface )] ValleNix.CADdyOp2DSketchboard pI2DSketchBoard2);
     }
+    
+    public interface CADdyEvent : ICADdyEvent {
+    }
 }

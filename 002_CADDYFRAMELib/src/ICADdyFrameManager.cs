@@ -107,5 +107,14 @@ namespace CADDYFRAMELib
         [DispId( 24 )]
         [return: MarshalAs( UnmanagedType.BStr )]
         string ScanCmdLine([In] int lData, [In] int lIdx);
+        
+        CADdyCommandPool RootCommandPool { get; }
+        CADdyOptionsPools OptionsPools { get; }
+        CADdyTargetManager TargetManager { get; }
+        CADdyUndoRedoManager UndoRedoManager { get; }
+        CADdyGraficRefreshManager GraficRefreshManager { get; }
+    }
+    
+    public interface CADdyFrameManager : ICADdyFrameManager {
     }
 }

@@ -41,4 +41,7 @@ namespace CADDYFRAMELib
         [DispId( 4 )]
         void Clear();
     }
+    
+    public interface CADdyGlobalSelectionList : ICADdyGlobalSelectionList {
+    }
 }

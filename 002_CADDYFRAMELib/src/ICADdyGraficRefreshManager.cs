@@ -52,4 +52,7 @@ namespace CADDYFRAMELib
         [DispId( 8 )]
         void RemoveTemporaryGrafic([In, MarshalAs( UnmanagedType.Interface )] ValleNix.ICADdyParent pIParent, [In, MarshalAs( UnmanagedType.Interface )] ValleNix.ICADdyObject pIObject);
     }
+    
+    public interface CADdyGraficRefreshManager : ICADdyGraficRefreshManager {
+    }
 }

@@ -22,4 +22,7 @@ namespace CADDYFRAMELib
         [DispId( 1 )]
         void Delete();
     }
+    
+    public interface CADdyMessage : ICADdyMessage {
+    }
 }

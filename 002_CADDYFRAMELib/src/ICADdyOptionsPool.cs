@@ -41,5 +41,10 @@ namespace CADDYFRAMELib
         [MethodImpl( MethodImplOptions.InternalCall )]
         [DispId( 5 )]
         void Remove([In, MarshalAs( UnmanagedType.Interface )] CADdyOptions pIOptions);
+        
+        CADdyOptions Current { get; }
+    }
+    
+    public interface CADdyOptionsPool : ICADdyOptionsPool {
     }
 }

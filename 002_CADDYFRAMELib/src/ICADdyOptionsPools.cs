@@ -38,4 +38,7 @@ namespace CADDYFRAMELib
         [DispId( 100 )]
         void Init();
     }
+    
+    public interface CADdyOptionsPools : ICADdyOptionsPools {
+    }
 }

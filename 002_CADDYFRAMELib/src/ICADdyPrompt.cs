@@ -37,4 +37,7 @@ namespace CADDYFRAMELib
         [DispId( 4 )]
         void Reset();
     }
+    
+    public interface CADdyPrompt : ICADdyPrompt {
+    }
 }

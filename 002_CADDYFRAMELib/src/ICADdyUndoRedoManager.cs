@@ -37,4 +37,7 @@ namespace CADDYFRAMELib
         [DispId( 4 )]
         void Clear();
     }
+    
+    public interface CADdyUndoRedoManager : ICADdyUndoRedoManager {
+    }
 }

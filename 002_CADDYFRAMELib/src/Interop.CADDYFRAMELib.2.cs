@@ -426,7 +426,7 @@ namespace CADDYFRAMELib {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Suppressing finalization after the explicit call keeps the finalizer from running a
             // second time when the object is collected.
             System.GC.SuppressFinalize(this);
@@ -537,7 +537,7 @@ namespace CADDYFRAMELib {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Suppressing finalization here stops the finalizer from running again later.
             System.GC.SuppressFinalize(this);
         }

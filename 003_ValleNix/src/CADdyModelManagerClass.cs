@@ -83,5 +83,15 @@ namespace ValleNix {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern CADdyDependencySet InitDynamicModeWithSettings([In()] [MarshalAs(UnmanagedType.Interface)] CADdyOpObjectList pICADdyOpObjectList, [In()] [MarshalAs(UnmanagedType.Interface)] CADdyDynamicModeSettings pDynamicModeSettings);
+
+        public virtual extern CADdy2DFactory Factory2D { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdy3DFactory Factory3D { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADDYDATATYPESLib.CADdyResolution GlobalResolution { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpSymbolManager OpSymbolManager { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyUserAttTypeManager UserAttTypeManager { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -148,5 +148,15 @@ namespace ValleNix
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         virtual public extern void Notify([In][MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In][MarshalAs(UnmanagedType.IUnknown)] object pData);
+
+        public virtual extern CADdyClass ClassInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern ICADdyParent Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpUserAttInstances OpUserAttInstances { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern int IsVisible { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern int IsPickable { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -115,5 +115,23 @@ namespace ValleNix
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern CADDYDATATYPESLib.CADdy2DPosition get_ClosestToPosition([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DPosition pI2DPosition);
+
+        public virtual extern CADdyClass ClassInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern ICADdyParent Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpUserAttInstances OpUserAttInstances { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADDYDATATYPESLib.CADdy2DBox Box2D { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpDisplayMode DisplayMode { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpDisplaySwitch DisplaySwitch { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpLayer Layer { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADDYDATATYPESLib.CADdy2DPosition PositionStart { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADDYDATATYPESLib.CADdy2DPosition PositionEnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -143,5 +143,19 @@ namespace ValleNix
     public virtual extern void FireOnModifyAppearance();
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Notify([MarshalAs(UnmanagedType.BStr), In] string bstrEventName, [MarshalAs(UnmanagedType.IUnknown), In] object pData);
+
+      public virtual extern CADdyClass ClassInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+      public virtual extern ICADdyParent Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+      public virtual extern CADdyOpUserAttInstances OpUserAttInstances { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+      public virtual extern CADDYDATATYPESLib.CADdy2DBox Box2D { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+      public virtual extern CADdyOpDisplayMode DisplayMode { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+      public virtual extern CADdyOpDisplaySwitch DisplaySwitch { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+      public virtual extern CADdyOpLayer Layer { [MethodImpl(MethodImplOptions.InternalCall)] get; }
   }
 }

@@ -18,5 +18,7 @@ namespace ValleNix {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern int Exist([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sName);
+
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

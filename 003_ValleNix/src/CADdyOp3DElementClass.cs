@@ -179,5 +179,11 @@ namespace ValleNix
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Notify([In(), MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In(), MarshalAs(UnmanagedType.IUnknown)] object pData);
+
+        public virtual extern CADdyClass ClassInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern ICADdyParent Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpUserAttInstances OpUserAttInstances { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -173,5 +173,11 @@ namespace ValleNix {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Notify([MarshalAs(UnmanagedType.BStr), In] string bstrEventName, [MarshalAs(UnmanagedType.IUnknown), In] object pData);
 
+
+        public virtual extern CADdyClass ClassInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern ICADdyParent Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpUserAttInstances OpUserAttInstances { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -23,4 +23,7 @@ namespace ValleNix {
         [DispId(4)]
         void Clear();
     }
+    
+    public interface CADdyClassList : ICADdyClassList {
+    }
 }

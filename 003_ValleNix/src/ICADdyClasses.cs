@@ -22,4 +22,7 @@ namespace ValleNix {
         [TypeLibFunc(((short)(1)))]
         void Init([In()] [MarshalAs(UnmanagedType.Interface)] CADdyClass pISuperClass);
     }
+    
+    public interface CADdyClasses : ICADdyClasses {
+    }
 }

@@ -16,4 +16,7 @@ namespace ValleNix {
         [DispId(3)]
         void AbortDynamicMode();
     }
+    
+    public interface CADdyDependencySet : ICADdyDependencySet {
+    }
 }

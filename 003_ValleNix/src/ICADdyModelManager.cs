@@ -50,5 +50,18 @@ namespace ValleNix {
         [DispId(23)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CADdyDependencySet InitDynamicModeWithSettings([In()] [MarshalAs(UnmanagedType.Interface)] CADdyOpObjectList pICADdyOpObjectList, [In()] [MarshalAs(UnmanagedType.Interface)] CADdyDynamicModeSettings pDynamicModeSettings);
+        
+        CADdy2DFactory Factory2D { get; }
+
+        CADdy3DFactory Factory3D { get; }
+
+        CADDYDATATYPESLib.CADdyResolution GlobalResolution { get; }
+
+        CADdyOpSymbolManager OpSymbolManager { get; }
+
+        CADdyUserAttTypeManager UserAttTypeManager { get; }
+    }
+    
+    public interface CADdyModelManager : ICADdyModelManager {
     }
 }

@@ -20,5 +20,7 @@ namespace ValleNix {
         
         [DispId(6)]
         void set_Value([In()] [MarshalAs(UnmanagedType.BStr)] string sPropertyName, [In()] [MarshalAs(UnmanagedType.Struct)] object pvValue);
+        
+        CADdyClass ClassInfo { get; }
     }
 }

@@ -17,4 +17,7 @@ namespace ValleNix {
         [DispId(5)]
         void SetSize([In()] double dSizeX, [In()] double dSizeY);
     }
+    
+    public interface CADdyOp2DDraft : ICADdyOp2DDraft {
+    }
 }

@@ -34,5 +34,16 @@ namespace ValleNix {
         
         [DispId(17)]
         void ExitModifyMode();
+        
+        CADDYDATATYPESLib.CADdy2DBox Box2D { get; }
+
+        CADdyOpDisplayMode DisplayMode { get; }
+
+        CADdyOpDisplaySwitch DisplaySwitch { get; }
+
+        CADdyOpLayer Layer { get; }
+    }
+    
+    public interface CADdyOp2DElement : ICADdyOp2DElement {
     }
 }

@@ -36,5 +36,12 @@ namespace ValleNix {
         
         [DispId(15)]
         void Subtract([In()] [MarshalAs(UnmanagedType.Interface)] CADdyOp2DFace pICADdyOp2DFace);
+        
+        double get_Area([MarshalAs(UnmanagedType.Interface)] out CADDYDATATYPESLib.CADdy2DPosition ppI2DPositionCenter);
+
+        CADdyOpObjectList DefiningOpObjects { get; }
+    }
+    
+    public interface CADdyOp2DFace : ICADdyOp2DFace {
     }
 }

@@ -10,4 +10,7 @@ namespace ValleNix
         [DispId(1)]
         void Invert();
     }
+    
+    public interface CADdyOp2DImage : ICADdyOp2DImage {
+    }
 }

@@ -13,4 +13,7 @@ namespace ValleNix
         [DispId(2)]
         void RemovePosition([In] int lIndex);
     }
+    
+    public interface CADdyOp2DPolyline : ICADdyOp2DPolyline {
+    }
 }

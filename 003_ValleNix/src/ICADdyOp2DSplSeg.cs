@@ -14,4 +14,7 @@ namespace ValleNix
         [DispId(5)]
         CADdy2DPosition get_ControlPoint([In] int lIndex);
     }
+    
+    public interface CADdyOp2DSplSeg : ICADdyOp2DSplSeg {
+    }
 }

@@ -15,5 +15,14 @@ namespace ValleNix
         void GetTransformedReferencePoints([MarshalAs(UnmanagedType.Interface)] out CADdy2DPosition ppI2DPositionRef1, [MarshalAs(UnmanagedType.Interface)] out CADdy2DPosition ppI2DPositionRef2, [MarshalAs(UnmanagedType.Interface)] out CADdy2DPosition ppI2DPositionRef3);
         [DispId(10)]
         void GetGroupReferencePoints([MarshalAs(UnmanagedType.Interface)] out CADdy2DPosition ppI2DPositionRef1, [MarshalAs(UnmanagedType.Interface)] out CADdy2DPosition ppI2DPositionRef2, [MarshalAs(UnmanagedType.Interface)] out CADdy2DPosition ppI2DPositionRef3);
+        
+        string Name { get; }
+
+        CADDYDATATYPESLib.CADdy2DTransform Transformation { get; set; }
+
+        CADdyOp2DGroup Group { get; }
+    }
+    
+    public interface CADdyOp2DSymbol : ICADdyOp2DSymbol {
     }
 }

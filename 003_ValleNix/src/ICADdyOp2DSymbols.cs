@@ -14,5 +14,10 @@ namespace ValleNix
         new IEnumerator GetEnumerator();
         [DispId(2)]
         int Exist([MarshalAs(UnmanagedType.BStr), In] string sName);
+        
+        int Count { get; }
+    }
+    
+    public interface CADdyOp2DSymbols : ICADdyOp2DSymbols {
     }
 }

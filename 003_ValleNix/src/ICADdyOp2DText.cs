@@ -16,4 +16,7 @@ namespace ValleNix
         [DispId(10)]
         void GetTextBaseline([MarshalAs(UnmanagedType.Interface)] out CADdy2DPosition ppI2DPositionLeft, [MarshalAs(UnmanagedType.Interface)] out CADdy2DPosition ppI2DPositionRight);
     }
+    
+    public interface CADdyOp2DText : ICADdyOp2DText {
+    }
 }

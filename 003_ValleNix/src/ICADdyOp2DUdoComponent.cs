@@ -18,4 +18,7 @@ namespace ValleNix
         [DispId(4)]
         void CloseChangeMode();
     }
+    
+    public interface CADdyOp2DUdoComponent : ICADdyOp2DUdoComponent {
+    }
 }

@@ -28,4 +28,7 @@ namespace ValleNix
         [DispId(0x11)]
         void ExitModifyMode();
     }
+    
+    public interface CADdyOp3DElement : ICADdyOp3DElement {
+    }
 }

@@ -17,4 +17,7 @@ namespace ValleNix
         [DispId(4)]
         void Finish();
     }
+    
+    public interface CADdyOp3DFacet : ICADdyOp3DFacet {
+    }
 }

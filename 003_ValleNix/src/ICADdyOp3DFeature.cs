@@ -26,4 +26,7 @@ namespace ValleNix
         [DispId(11)]
         void InertiaTensor([In] double dAccuracy, out double pXX, out double pYY, out double pZZ, out double pXY, out double pXZ, out double pYZ);
     }
+    
+    public interface CADdyOp3DFeature : ICADdyOp3DFeature {
+    }
 }

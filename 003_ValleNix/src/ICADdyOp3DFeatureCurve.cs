@@ -13,4 +13,7 @@ namespace ValleNix
         [DispId(0x15)]
         void ReadSAT([MarshalAs(UnmanagedType.Interface), In] CADdyFileName pIFileName);
     }
+    
+    public interface CADdyOp3DFeatureCurve : ICADdyOp3DFeatureCurve {
+    }
 }

@@ -13,4 +13,7 @@ namespace ValleNix
         [DispId(2)]
         void RemovePosition([In] int lIndex);
     }
+    
+    public interface CADdyOp3DPolyline : ICADdyOp3DPolyline {
+    }
 }

@@ -25,5 +25,10 @@ namespace ValleNix
         void PrincipalAxes([In] double dAccuracy, [MarshalAs(UnmanagedType.Interface)] out CADdy3DUnitVector ppIAxis1, [MarshalAs(UnmanagedType.Interface)] out CADdy3DUnitVector ppIAxis2, [MarshalAs(UnmanagedType.Interface)] out CADdy3DUnitVector ppIAxis3);
         [DispId(11)]
         void InertiaTensor([In] double dAccuracy, out double pXX, out double pYY, out double pZZ, out double pXY, out double pXZ, out double pYZ);
+        
+        object Body { get; set; }
+    }
+    
+    public interface CADdyOp3DSolid : ICADdyOp3DSolid {
     }
 }

@@ -10,5 +10,11 @@ namespace ValleNix
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(7)]
         CADdyOpDisplayMode Clone();
+        
+        int IsVisible { get; }
+        int IsPickable { get; }
+    }
+    
+    public interface CADdyOpDisplayMode : ICADdyOpDisplayMode {
     }
 }

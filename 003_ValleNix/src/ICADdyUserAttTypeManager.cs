@@ -39,4 +39,7 @@ namespace ValleNix
         [return: MarshalAs(UnmanagedType.Interface)]
         ICADdyOpUserAttInst FindOpUserAttInst([In, MarshalAs(UnmanagedType.Interface)] CADdyOp2DText pICADdyOp2DText);
 	}
+	
+	public interface CADdyUserAttTypeManager : ICADdyUserAttTypeManager {
+	}
 }

@@ -23,5 +23,7 @@ namespace ValleNix
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemoveUserAttribute([In, MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
-  }
+		
+		CADdyOpUserAttInstances OpUserAttInstances { get; }
+	}
 }

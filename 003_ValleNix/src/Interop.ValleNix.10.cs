@@ -100,7 +100,19 @@ namespace ValleNix
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ZZZ();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        extern object ICADdyObject.get_Value([In, MarshalAs(UnmanagedType.BStr)] string sPropertyName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void ICADdyObject.set_Value([In, MarshalAs(UnmanagedType.BStr)] string sPropertyName, [In, MarshalAs(UnmanagedType.Struct)] object pvValue);
+
         [IndexerName("Value")]
         public virtual extern object this[[In, MarshalAs(UnmanagedType.BStr)] string sPropertyName] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+
+        public virtual extern CADdyClass ClassInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern ICADdyParent Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpUserAttInstances OpUserAttInstances { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

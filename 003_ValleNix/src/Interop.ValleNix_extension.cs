@@ -27,6 +27,12 @@ namespace ValleNix
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        extern object ICADdyObject.get_Value([In, MarshalAs(UnmanagedType.BStr)] string sPropertyName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void ICADdyObject.set_Value([In, MarshalAs(UnmanagedType.BStr)] string sPropertyName, [In, MarshalAs(UnmanagedType.Struct)] object pvValue);
+
         [IndexerName("Value")]
         public virtual extern object this[[In()] [MarshalAs(UnmanagedType.BStr)] string sPropertyName]
         {
@@ -177,6 +183,20 @@ namespace ValleNix
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Notify([In()] [MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pData);
+
+        public virtual extern CADdyClass ClassInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern ICADdyParent Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpUserAttInstances OpUserAttInstances { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADDYDATATYPESLib.CADdy2DBox Box2D { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpDisplayMode DisplayMode { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpDisplaySwitch DisplaySwitch { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern CADdyOpLayer Layer { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
     #endregion // Classes
 }

@@ -29,6 +29,8 @@ namespace ValleNix
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+
+        public virtual extern ICADdyOpUserAttInst this[int lIndex] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("6D7FFE23-7A70-11D4-AD03-00105A4925FC"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

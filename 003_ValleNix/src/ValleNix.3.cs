@@ -23,6 +23,9 @@ namespace ValleNix
         ValleNix.CADdyOpLayer Find([In()] [MarshalAs(UnmanagedType.BStr)] string sName);
     }
     
+    public interface CADdySubLayers : ICADdySubLayers {
+    }
+    
     [Guid("F6EC2325-C46E-11D4-AD49-00105A4925FC")]
     [TypeLibType(4160)]
     [ComImport()]
@@ -36,6 +39,9 @@ namespace ValleNix
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         ValleNix.CADdyUdoObject CreateUdoObject();
+    }
+    
+    public interface CADdyUdoClass : ICADdyUdoClass {
     }
     
     [Guid("07FD4D76-C525-11D4-AD4B-00105A4925FC")]
@@ -68,6 +74,9 @@ namespace ValleNix
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(100)]
         void Init([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyUdoClass pISuperUdoClass);
+    }
+    
+    public interface CADdyUdoClasses : ICADdyUdoClasses {
     }
     
     [Guid("239ED404-027F-11D5-90BD-0060974B166B")]
@@ -314,6 +323,9 @@ namespace ValleNix
         void set_UdoValue([In()] [MarshalAs(UnmanagedType.BStr)] string sPropertyName, [In()] [MarshalAs(UnmanagedType.Struct)] object pvValue);
     }
     
+    public interface CADdyUdoObject : ICADdyUdoObject {
+    }
+    
     [Guid("54D2FC4E-2BE6-11D4-AC8F-00105A4925FC")]
     [TypeLibType(4160)]
     [ComImport()]
@@ -338,6 +350,9 @@ namespace ValleNix
         void Clear();
     }
     
+    public interface CADdyUdoObjectList : ICADdyUdoObjectList {
+    }
+    
     [Guid("07FD4D7A-C525-11D4-AD4B-00105A4925FC")]
     [TypeLibType(4160)]
     [ComImport()]
@@ -353,6 +368,9 @@ namespace ValleNix
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(100)]
         void Init([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyUdoClass pIUdoClass);
+    }
+    
+    public interface CADdyUdoObjects : ICADdyUdoObjects {
     }
     
     [Guid("F6EC2326-C46E-11D4-AD49-00105A4925FC")]
@@ -384,5 +402,8 @@ namespace ValleNix
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(100)]
         void Init([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyUdoClass pIUdoClass, [In()] int eStatic);
+    }
+    
+    public interface CADdyUdoProperties : ICADdyUdoProperties {
     }
 }

@@ -998,12 +998,12 @@ namespace ValleNix
 		}
 
 		/// <summary>
-		/// Runs Finalize directly, then calls GC.SuppressFinalize so the runtime does not run the
+		/// Runs Finalize through reflection, then calls GC.SuppressFinalize so the runtime does not run the
 		/// finalizer for this object a second time.
 		/// </summary>
 		public void Dispose() 
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -1,0 +1,9 @@
+namespace CADdyAddIn
+{
+    /// <summary>
+    /// base class of the add-in's actions
+    /// </summary>
+    class ActionBase
+    {
+    }
+}

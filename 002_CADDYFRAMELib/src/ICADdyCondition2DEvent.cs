@@ -1,0 +1,6 @@
+namespace CADDYFRAMELib {
+    
+    
+    public interface ICADdyCondition2DEvent {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CADDYFRAMELib {
+    
+    
+    public interface ICADdyOptions {
+    }
+    
+    public interface CADdyOptions : ICADdyOptions {
+    }
+}

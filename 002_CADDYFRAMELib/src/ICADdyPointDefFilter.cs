@@ -1,0 +1,9 @@
+namespace CADDYFRAMELib {
+    
+    
+    public interface ICADdyPointDefFilter {
+    }
+    
+    public interface CADdyPointDefFilter : ICADdyPointDefFilter {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CADDYFRAMELib {
+    
+    
+    public interface ICADdyPointDefinition {
+    }
+    
+    public interface CADdyPointDefinition : ICADdyPointDefinition {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CADDYFRAMELib {
+    
+    
+    public interface ICADdySelectionFilter {
+    }
+    
+    public interface CADdySelectionFilter : ICADdySelectionFilter {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CADDYFRAMELib {
+    
+    
+    public interface _ICADdyActionEvents_Event {
+    }
+}

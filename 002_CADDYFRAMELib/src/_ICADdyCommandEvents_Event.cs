@@ -1,0 +1,6 @@
+namespace CADDYFRAMELib {
+    
+    
+    public interface _ICADdyCommandEvents_Event {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyAttributeEvent {
+    }
+    
+    public interface CADdyAttributeEvent : ICADdyAttributeEvent {
+    }
+}

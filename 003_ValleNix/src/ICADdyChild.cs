@@ -1,0 +1,7 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyChild {
+        ICADdyParent Parent { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyClass {
+        string Name { get; }
+    }
+    
+    public interface CADdyClass : ICADdyClass {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyDynamicModeSettings {
+    }
+    
+    public interface CADdyDynamicModeSettings : ICADdyDynamicModeSettings {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOp2DAxis {
+    }
+    
+    public interface CADdyOp2DAxis : ICADdyOp2DAxis {
+    }
+}

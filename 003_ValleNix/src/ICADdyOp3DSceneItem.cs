@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOp3DSceneItem {
+    }
+    
+    public interface CADdyOp3DSceneItem : ICADdyOp3DSceneItem {
+    }
+}

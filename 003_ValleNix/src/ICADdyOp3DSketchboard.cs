@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOp3DSketchboard {
+    }
+    
+    public interface CADdyOp3DSketchboard : ICADdyOp3DSketchboard {
+    }
+}

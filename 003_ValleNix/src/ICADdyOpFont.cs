@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpFont {
+    }
+    
+    public interface CADdyOpFont : ICADdyOpFont {
+    }
+}

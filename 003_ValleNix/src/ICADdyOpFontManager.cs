@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpFontManager {
+    }
+    
+    public interface CADdyOpFontManager : ICADdyOpFontManager {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpFonts {
+    }
+    
+    public interface CADdyOpFonts : ICADdyOpFonts {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpHatchStyle {
+    }
+    
+    public interface CADdyOpHatchStyle : ICADdyOpHatchStyle {
+    }
+}

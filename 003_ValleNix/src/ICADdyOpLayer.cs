@@ -1,0 +1,10 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpLayer {
+        CADdyOpDisplayMode DisplayMode { get; }
+    }
+    
+    public interface CADdyOpLayer : ICADdyOpLayer {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpModel {
+    }
+    
+    public interface CADdyOpModel : ICADdyOpModel {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpTextStyle {
+    }
+    
+    public interface CADdyOpTextStyle : ICADdyOpTextStyle {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpUserAttInst {
+        ICADdyUserAttType UserAttType { get; }
+        string ValueAsString { get; set; }
+    }
+}

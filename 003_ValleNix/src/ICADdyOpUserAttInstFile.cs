@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpUserAttInstFile {
+    }
+    
+    public interface CADdyOpUserAttInstFile : ICADdyOpUserAttInstFile {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpUserAttInstReal {
+    }
+    
+    public interface CADdyOpUserAttInstReal : ICADdyOpUserAttInstReal {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpUserAttInstString {
+    }
+    
+    public interface CADdyOpUserAttInstString : ICADdyOpUserAttInstString {
+    }
+}

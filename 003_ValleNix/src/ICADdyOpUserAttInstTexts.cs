@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpUserAttInstTexts {
+    }
+    
+    public interface CADdyOpUserAttInstTexts : ICADdyOpUserAttInstTexts {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyOpUserAttInstances {
+        ICADdyOpUserAttInst this[int lIndex] { get; }
+    }
+    
+    public interface CADdyOpUserAttInstances : ICADdyOpUserAttInstances {
+    }
+}

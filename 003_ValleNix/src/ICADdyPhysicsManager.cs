@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyPhysicsManager {
+    }
+    
+    public interface CADdyPhysicsManager : ICADdyPhysicsManager {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyProperties {
+    }
+    
+    public interface CADdyProperties : ICADdyProperties {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyProperty {
+    }
+    
+    public interface CADdyProperty : ICADdyProperty {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyPropertyList {
+    }
+    
+    public interface CADdyPropertyList : ICADdyPropertyList {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyScanTreeEventSink {
+        void OnScanTree(ICADdyChild pIChild);
+    }
+}

@@ -1,0 +1,6 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyScanTreeEvents {
+    }
+}

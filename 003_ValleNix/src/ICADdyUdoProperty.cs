@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyUdoProperty {
+    }
+    
+    public interface CADdyUdoProperty : ICADdyUdoProperty {
+    }
+}

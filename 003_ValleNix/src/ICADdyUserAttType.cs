@@ -1,0 +1,8 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyUserAttType {
+        string Name { get; }
+        int CopyWithOwner { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyUserAttTypeFile {
+    }
+    
+    public interface CADdyUserAttTypeFile : ICADdyUserAttTypeFile {
+    }
+}

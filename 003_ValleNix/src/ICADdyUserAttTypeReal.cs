@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyUserAttTypeReal {
+    }
+    
+    public interface CADdyUserAttTypeReal : ICADdyUserAttTypeReal {
+    }
+}

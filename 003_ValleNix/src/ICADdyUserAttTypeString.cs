@@ -1,0 +1,9 @@
+namespace ValleNix {
+    
+    
+    public interface ICADdyUserAttTypeString {
+    }
+    
+    public interface CADdyUserAttTypeString : ICADdyUserAttTypeString {
+    }
+}

@@ -1,7 +1,0 @@
-namespace ValleNix
-{
-	using System.Runtime.InteropServices;
-
-	[ComVisible(false)]
-	public delegate void _ICADdyAttributeEvents_OnExitDynamicEventHandler();
-}
