@@ -131,5 +131,7 @@ namespace CADDYFRAMELib
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
+
+		public virtual extern string Value { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

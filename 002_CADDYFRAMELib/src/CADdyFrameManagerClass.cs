@@ -79,5 +79,9 @@ namespace CADDYFRAMELib
 		public virtual extern CADdyUndoRedoManager UndoRedoManager { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
 		public virtual extern CADdyGraficRefreshManager GraficRefreshManager { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		public virtual extern CADdyGlobalSelectionList GlobalSelectionList { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		public virtual extern CADdyPrompt Prompt { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 }

@@ -113,6 +113,9 @@ namespace CADDYFRAMELib
         CADdyTargetManager TargetManager { get; }
         CADdyUndoRedoManager UndoRedoManager { get; }
         CADdyGraficRefreshManager GraficRefreshManager { get; }
+        
+        CADdyGlobalSelectionList GlobalSelectionList { get; }
+        CADdyPrompt Prompt { get; }
     }
     
     public interface CADdyFrameManager : ICADdyFrameManager {

@@ -2,5 +2,6 @@ namespace CADDYFRAMELib {
     
     
     public interface ICADdyValueEvent {
+        string Value { get; }
     }
 }
