@@ -31,6 +31,27 @@ namespace CADdyAddIn
             if (((_pool.CommandPools).Count == 0) && (_pool.Commands.Count == 0))
                 _pool.Delete();
         }
+        /// <summary>
+        /// registers a command with the host; its execution is handed to func
+        /// </summary>
+        internal ICADdyCommand AddCommand(string name, FuncExecute func)
+        {
+            ICADdyCommand command = _pool.AddCommand(name, tagCMDFLAG.CMD_BREAK, new CommandSink(func));
+            _commands.Add(command);
+            return command;
+        }
+        private class CommandSink : ICADdyCommandEventSink
+        {
+            private FuncExecute _func;
+            internal CommandSink(FuncExecute func)
+            {
+                _func = func;
+            }
+            public void Execute(int pCmd, int pData, string bstrCommand)
+            {
+                _func(pCmd, pData, bstrCommand);
+            }
+        }
         internal ICADdyCommandPool AddPool(string poolName)
         {
             ICADdyCommandPool pool = _pool.AddCommandPool(poolName);

@@ -100,7 +100,7 @@ namespace CADdyAddIn
         string caption = IniFile.GetIniFileString(iniFile, category, _class, null);
         string file = IniFile.GetIniFileString(iniFile, _class, "Library", null);
         List<string> symbols2 = IniFile.GetKeys(iniFile, _class);
-        if (symbols2.Count > 0 && caption != null && file != null)
+        if (symbols2.Count > 0 && !string.IsNullOrEmpty(caption) && !string.IsNullOrEmpty(file))
         {
           symbols2.Remove("Library");
           Dictionary<double, string> symbols3 = new Dictionary<double, string>();
