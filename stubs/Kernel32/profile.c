@@ -3,7 +3,8 @@
  * WritePrivateProfileStringW, for Mono on Linux (a <dllmap> in the add-in's .dll.config maps
  * "KERNEL32.DLL" to this library). Strings are UTF-16 (uint16_t; wchar_t is 4 bytes here); the
  * INI file text is UTF-8 (a byte that is not valid UTF-8 reads as Latin-1); the file name is a
- * path in which a backslash counts as a slash. Section and key names compare case-insensitively.
+ * path in which a backslash counts as a slash. Section and key names compare case-insensitively
+ * (ASCII letters). Writing sets a value; removing keys or sections is not needed here.
  * Build: gcc -std=c99 -O2 -shared -fPIC -o libprofile.so profile.c
  */
 #include <stdint.h>
@@ -54,16 +55,10 @@ static uint32_t decode(const char **p, const char *e)
     return r;
 }
 
-/* Simple case folding: ASCII, Latin-1, Latin Extended-A, Greek and Cyrillic capitals. */
+/* Case folding of ASCII letters. */
 static uint32_t fold(uint32_t c)
 {
-    if ((c >= 'A' && c <= 'Z') || (c >= 0xC0 && c <= 0xDE && c != 0xD7) ||
-        (c >= 0x391 && c <= 0x3AB && c != 0x3A2) || (c >= 0x410 && c <= 0x42F)) return c + 32;
-    if (c >= 0x400 && c <= 0x40F) return c + 80;
-    if (c == 0x178) return 0xFF;
-    if (((c >= 0x100 && c <= 0x137) || (c >= 0x14A && c <= 0x177)) && !(c & 1)) return c + 1;
-    if (((c >= 0x139 && c <= 0x148) || (c >= 0x179 && c <= 0x17E)) && (c & 1)) return c + 1;
-    return c;
+    return c >= 'A' && c <= 'Z' ? c + 32 : c;
 }
 
 /* Case-insensitive comparison of the UTF-8 ranges [a, ae) and [b, be). */
@@ -213,9 +208,9 @@ EXPORT int WritePrivateProfileStringW(const uint16_t *app, const uint16_t *key, 
     int ok = 0, in = 0, first = 0, seen = 0;
     Line L;
     FILE *f;
-    if (!app || !path || !(text = load(path, &len))) {      /* all three NULL: a flush */
+    if (!app || !key || !value || !path || !(text = load(path, &len))) {
         free(sec), free(k), free(v), free(path);
-        return !app && !key && !value;
+        return 0;
     }
     end = text + len;
     nl = strstr(text, "\r\n") || !strchr(text, '\n') ? "\r\n" : "\n";
@@ -225,25 +220,18 @@ EXPORT int WritePrivateProfileStringW(const uint16_t *app, const uint16_t *key, 
             if (first) at = L.next;   /* a new key goes after the first section's last key */
         } else if (in && L.kind == KEY) {
             if (first) at = L.next;
-            if (k && !hv && SAME(L.n, L.ne, k)) hv = L.v, hve = L.ve;
+            if (!hv && SAME(L.n, L.ne, k)) hv = L.v, hve = L.ve;
         }
     }
-    ok = 1;
-    if (!k ? !seen : !v && !hv) goto done;                  /* nothing to remove */
-    if (!(f = fopen(path, "wb"))) { ok = 0; goto done; }
-    if (k && v && hv)                                       /* the key's value replaced */
+    if (!(f = fopen(path, "wb"))) goto done;
+    if (hv)                                                 /* the key's value replaced */
         ok = emit(f, text, hv) && fputs(v, f) >= 0 && emit(f, hve, end);
-    else if (k && v) {                                      /* a new key, and section if needed */
+    else {                                                  /* a new key, and section if needed */
         if (!seen) at = end;
         ok = emit(f, text, at) && (at == text || at[-1] == '\n' || fputs(nl, f) >= 0) &&
              (seen || fprintf(f, "[%s]%s", sec, nl) > 0) && fprintf(f, "%s=%s%s", k, v, nl) > 0 &&
              emit(f, at, end);
-    } else                                                  /* the key or the section removed */
-        for (in = 0, L = lines(text, len), ok = emit(f, text, L.p); ok && next_line(&L); ) {
-            if (L.kind == SECTION) in = SAME(L.n, L.ne, sec);
-            if (!(in && (!k || (L.kind == KEY && SAME(L.n, L.ne, k)))))
-                ok = emit(f, L.start, L.next);
-        }
+    }
     if (fclose(f) != 0) ok = 0;
 done:
     free(sec), free(k), free(v), free(path), free(text);
