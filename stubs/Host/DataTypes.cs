@@ -93,20 +93,6 @@ namespace HostStandIn
         }
     }
 
-    public class Position3D : CADdy3DPosition
-    {
-        public double X { get; set; }
-        public double Y { get; set; }
-        public double Z { get; set; }
-
-        public Position3D(double x, double y, double z)
-        {
-            X = x;
-            Y = y;
-            Z = z;
-        }
-    }
-
     public class Vector3D : CADdy3DVector
     {
         public double X { get; set; }
@@ -128,23 +114,6 @@ namespace HostStandIn
         internal static Vector3D Of(CADdy3DVector vec)
         {
             return vec as Vector3D ?? throw new ArgumentException("3D vector not created by the host");
-        }
-    }
-
-    public class UnitVector3D : CADdy3DUnitVector
-    {
-        public double X { get; private set; }
-        public double Y { get; private set; }
-        public double Z { get; private set; }
-
-        public UnitVector3D(double x, double y, double z)
-        {
-            double length = Math.Sqrt(x * x + y * y + z * z);
-            if (length == 0.0)
-                throw new ArgumentException("a unit vector needs a direction");
-            X = x / length;
-            Y = y / length;
-            Z = z / length;
         }
     }
 
