@@ -66,6 +66,8 @@ namespace CADdyAddIn
         }
         internal static void DisposeAll()
         {
+            // nested pools were created after their parents, so they go first
+            _allPools.Reverse();
             foreach(CommandPoolBase pool in _allPools)
                 pool.Dispose();
             _allPools.Clear();

@@ -91,8 +91,9 @@ namespace CADdyAddIn
         AddLabelMessages(formType, dialog.Controls);
         dialog.Close();
       }
-      catch (System.Exception)
+      catch (System.Exception ex)
       {
+        System.Diagnostics.Debug.WriteLine("Exception: " + ex.Message);
       }
     }
 
@@ -140,8 +141,9 @@ namespace CADdyAddIn
         System.Type type = System.Type.GetType("CADdyAddIn." + actionType);
         ActionBase action = (ActionBase)System.Activator.CreateInstance(type);
       }
-      catch (System.Exception)
+      catch (System.Exception ex)
       {
+        System.Diagnostics.Debug.WriteLine("Exception: " + ex.Message);
       }
     }
 
@@ -173,6 +175,7 @@ namespace CADdyAddIn
       dlg.Text = CADdy.FrameManager.GetMessage(_poolName, dlg.GetType().Name + ".Title");
       ToolTip t = new ToolTip();
       t.ShowAlways = true;
+      dlg.Disposed += (sender, e) => t.Dispose();
       TranslateForm(dlg.GetType().Name, dlg.Controls, t);
     }
 

@@ -109,7 +109,7 @@ namespace CADdyAddIn
           foreach (string symbol in symbols2)
           {
             double d;
-            if (double.TryParse(symbol, out d))
+            if (UtilsDlg.ParseDouble(symbol, out d))
             {
               string s = IniFile.GetIniFileString(iniFile, _class, symbol, null);
               if (s != null)

@@ -32,12 +32,11 @@ namespace CADdyAddIn
         {
             get
             {
-                // Each call stores and returns the larger of the previous id and the current
+                // Each call stores and returns the larger of the previous id plus one and the current
                 // Stopwatch timestamp; with a previous id of 100 and a timestamp of 5000, the call
-                // returns 5000.
-                long result = _lastId;
+                // returns 5000, and with a timestamp of 50 it returns 101.
                 _lastId++;
-                _lastId = Math.Max(result, System.Diagnostics.Stopwatch.GetTimestamp());
+                _lastId = Math.Max(_lastId, System.Diagnostics.Stopwatch.GetTimestamp());
                 return _lastId;
             }
         }
@@ -108,11 +107,11 @@ namespace CADdyAddIn
 				if (_unitArea.Equals("mm²"))
 					_scaleArea = 1.0;
 				else if (_unitArea.Equals("cm²"))
-					_scaleArea = 100.0;
+					_scaleArea = 1.0 / 100.0;
 				else if (_unitArea.Equals("m²"))
-					_scaleArea = 10000.0;
+					_scaleArea = 1.0 / 1000000.0;
 				else if (_unitArea.Equals("in²"))
-					_scaleArea = 645.16;
+					_scaleArea = 1.0 / 645.16;
 			}
 		}
 
@@ -155,11 +154,11 @@ namespace CADdyAddIn
 
 			// An area unit is chosen only when the length unit string matches one of these
 			// literals; otherwise the area unit and factor keep their earlier values.
-			if (_unitL.Equals("mm"))
+			if (_unitL.Equals(" mm"))
 				UnitArea = "mm²";
-			else if (_unitL.Equals("cm"))
+			else if (_unitL.Equals(" cm"))
 				UnitArea = "cm²";
-			else if (_unitL.Equals("m"))
+			else if (_unitL.Equals(" m"))
 				UnitArea = "m²";
 			else if (_unitL.Equals(" ''"))
 				UnitArea = "in²";

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using HostStandIn;
@@ -101,16 +102,19 @@ namespace CADdyAddIn.Tests
         {
             string home = Session.NewHome();
             File.WriteAllText(home + "Openings.ini", "[Openings]\nDoor=Front door\nGate=Gate\n\n" +
-                "[Door]\nLibrary=Doors.sym\n365=Door365\n240=Door240\nfloor=12.5|Threshold\nheight=high|Height\nnote=none\n\n" +
+                "[Door]\nLibrary=Doors.sym\n365=Door365\n240=Door240\n17.5=Door240\nfloor=12.5|Threshold\nheight=high|Height\nnote=none\n\n" +
                 "[Gate]\n240=Door240\n");
+            CultureInfo culture = CultureInfo.CurrentCulture;
             using (Session s = new Session(home))
             {
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
                 Openings.Read();
+                CultureInfo.CurrentCulture = culture;
 
                 Assert.Null(Openings.Find("Gate"));
                 Openings.Opening door = Openings.AsDataSource().Single();
                 Assert.Equal("Front door", door.ToString());
-                Assert.Equal(new[] { 240.0, 365.0 }, door.Thicknesses);
+                Assert.Equal(new[] { 17.5, 240.0, 365.0 }, door.Thicknesses);
                 Assert.Equal("Door365", door.Symbol(365));
                 Assert.True(door.GetDefault("floor", out double floor));
                 Assert.Equal(12.5, floor);

@@ -100,6 +100,29 @@ namespace CADdyAddIn.Tests
         }
 
         [Fact]
+        public void PlacingIdsNeverRepeat()
+        {
+            long[] ids = Enumerable.Range(0, 1000).Select(i => IdGenerator.Next).ToArray();
+            Assert.Equal(ids.Length, ids.Distinct().Count());
+        }
+
+        [Fact]
+        public void AreasFollowTheModelLengthUnit()
+        {
+            using (Session s = new Session())
+            {
+                UtilsOptions.SetValue("XParaUnits", "", "strModelUnit", "m");
+                UtilsOptions.SetValue("XParaUnits", "", "dModelUnitFactor", 0.001);
+                UtilsDlg.Invalidate();
+
+                Assert.Equal("2.50m²", UtilsDlg.FormatArea(2500000));
+                Assert.True(UtilsDlg.ParseArea("1.50 m²", out double area));
+                Assert.Equal(1500000, area, 6);
+                UtilsDlg.Invalidate();
+            }
+        }
+
+        [Fact]
         public void JSON3DWallReadsWhatItWritesAndNoUnversionedOrEmptyText()
         {
             WallUtils.JSON3DWall wall = WallUtils.JSON3DWall.FromJSON(new WallUtils.JSON3DWall(100.5, 2600).ToJSON());
