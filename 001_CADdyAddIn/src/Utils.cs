@@ -6,22 +6,14 @@
  * sweeps a 2D face into an ACIS body, which UtilsSolids wraps in a solid, transforms or subtracts
  * from another solid. UtilsAttributes reads and writes named string attributes on model objects.
  */
-using CADDYLib;
 using CADDYACISLib;
 using CADDYDATATYPESLib;
-using CADDYDIMENSIONLib;
 using CADDYFRAMELib;
 using ValleNix;
 using CADDYUILib;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
-using System.Linq;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using CADDYPARTSLib;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace CADdyAddIn
 {
