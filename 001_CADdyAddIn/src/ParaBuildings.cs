@@ -1,6 +1,3 @@
-using ValleNix;
-using System.Windows.Forms;
-
 namespace CADdyAddIn
 {
   /// <summary>

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
-using System.Linq;
 using CADDYACISLib;
 using CADDYDATATYPESLib;
 using CADDYFRAMELib;
 using ValleNix;
-using CADDYPARTSLib;
-using CADDYUILib;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
