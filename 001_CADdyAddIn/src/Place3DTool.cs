@@ -68,7 +68,7 @@ namespace CADdyAddIn
                 {
                     // search for the attribute type. It does not exist on the first call
                     // after the user attributes are defined
-                    _attType = UtilsAttributes.CreateOrFindAttTypeString("@3DPlacing")
+                    _attType = UtilsAttributes.CreateOrFindAttTypeString(ATTR_3DPLACING)
                                     as ICADdyUserAttType;
                     _attType.CopyWithOwner = 0;
                 }
@@ -442,7 +442,7 @@ namespace CADdyAddIn
 
                 CADdyOp3DSolid opSat = CADdy.Factory3D.CreateOp3DSolid();
 
-                opSat.Body = (object)acisEntity;
+                opSat.Body = acisEntity;
                 groupParent.Add(opSat as ICADdyChild);
 
                 Place(opSat as ICADdyObject, data.pos, data.angle, data.scaleX, data.scaleY, data.mirror, height);
@@ -466,8 +466,6 @@ namespace CADdyAddIn
                 PrepareMirroredSceneItem(item, data);
 
             Place(item as ICADdyObject, data.pos, data.angle, data.scaleX, data.scaleY, data.mirror, height);
-
-            ICADdyChild sceneItemAsChild = item as ICADdyChild;
 
             return (ICADdyOpObject)item;
         }
