@@ -188,7 +188,7 @@ namespace CADdyAddIn
 
 		internal static string FormatArea(double value)
 		{
-			value = value = value * ScaleArea;
+			value *= ScaleArea;
 			return value.ToString("F2", CADdy.CultureInfoENUS) + _unitArea;
 		}
 
@@ -653,7 +653,7 @@ namespace CADdyAddIn
         {
             CADdyUserAttTypeString pIAttType = CADdy.ModelManager.UserAttTypeManager.FindUserAttTypeString(name);
             if (pIAttType == null)
-                pIAttType = CADdy.ModelManager.UserAttTypeManager.CreateUserAttTypeString(name, 1, 0, 0, 0, 0, 0, default(tagATTSTRGTYPE), 1);
+                pIAttType = CADdy.ModelManager.UserAttTypeManager.CreateUserAttTypeString(name, 1, 0, 0, 0, 0, 0, tagATTSTRGTYPE.ATTSTRG_STRG, 1);
             return pIAttType;
         }
 
@@ -663,7 +663,6 @@ namespace CADdyAddIn
             CADdyOpUserAttInstString opAttInstStr;
             CADdyUserAttTypeString pAttTypeRep = CreateOrFindAttTypeString(name);
             pIUserMode.AddUserAttString(pAttTypeRep, value, out opAttInstStr);
-            ICADdyOpUserAttInst pIAttributeString = (ICADdyOpUserAttInst)opAttInstStr;
         }
 
         /// <summary>
