@@ -571,23 +571,23 @@ namespace CADdyAddIn
             double refx, double refy, double x, double y, double z,
             double angle, double scaleX, double scaleY, double scaleZ, bool reflect)
         {
-            CADdy3DTransform lib3dTranslateToOrigin = CADdy.DataTypesManager.Create3DTransform();
+            CADdy3DTransform transform = CADdy.DataTypesManager.Create3DTransform();
             CADdy3DVector vec = CADdy.DataTypesManager.Create3DVector(-refx, -refy, 0.0);
-            lib3dTranslateToOrigin.AppTranslation(vec);
+            transform.AppTranslation(vec);
             if (reflect)
-                lib3dTranslateToOrigin.AppMirrorZX();
+                transform.AppMirrorZX();
 
-            lib3dTranslateToOrigin.AppScaleX(scaleX);
-            lib3dTranslateToOrigin.AppScaleY(scaleY);
-            lib3dTranslateToOrigin.AppScaleZ(scaleZ);
+            transform.AppScaleX(scaleX);
+            transform.AppScaleY(scaleY);
+            transform.AppScaleZ(scaleZ);
 
             CADdyAngleRel ar = CADdy.DataTypesManager.CreateAngleRel(angle);
-            lib3dTranslateToOrigin.AppRotationZ(ar);
+            transform.AppRotationZ(ar);
 
             vec = CADdy.DataTypesManager.Create3DVector(x, y, z);
-            lib3dTranslateToOrigin.AppTranslation(vec);
+            transform.AppTranslation(vec);
 
-            ((ICADdyOp3DElement)solid).Modify(lib3dTranslateToOrigin);
+            ((ICADdyOp3DElement)solid).Modify(transform);
         }
 
         /// <summary>
@@ -659,10 +659,10 @@ namespace CADdyAddIn
 
         private static void CreateAttribute(ICADdyOpObject opObj, string name, string value)
         {
-            ICADdyUserAttributes pIUserMode = (ICADdyUserAttributes)opObj;
+            ICADdyUserAttributes pIUserAttr = (ICADdyUserAttributes)opObj;
             CADdyOpUserAttInstString opAttInstStr;
-            CADdyUserAttTypeString pAttTypeRep = CreateOrFindAttTypeString(name);
-            pIUserMode.AddUserAttString(pAttTypeRep, value, out opAttInstStr);
+            CADdyUserAttTypeString pIAttType = CreateOrFindAttTypeString(name);
+            pIUserAttr.AddUserAttString(pIAttType, value, out opAttInstStr);
         }
 
         /// <summary>
@@ -692,11 +692,11 @@ namespace CADdyAddIn
 
         internal static void RemoveAttribute(ICADdyOpObject opObj, string name)
         {
-            ICADdyUserAttributes pIUserMode = (ICADdyUserAttributes)opObj;
+            ICADdyUserAttributes pIUserAttr = (ICADdyUserAttributes)opObj;
             ICADdyOpUserAttInst attribute = FindAttribute(opObj, name);
             if (attribute == null)
                 return;
-            pIUserMode.RemoveUserAttribute(attribute);
+            pIUserAttr.RemoveUserAttribute(attribute);
         }
 
         /// <summary>
