@@ -953,8 +953,6 @@ namespace CADdyAddIn
             ValleNix.CADdyOp2DFace area = null;
             foreach (ValleNix.ICADdyOpObject areaop in areas)
             {
-                ValleNix.ICADdyOp2DElement area2delement =
-                    areaop as ValleNix.ICADdyOp2DElement;
                 if (IsVisibleAndPickable(areaop as ValleNix.ICADdyObject))
                 {
                     area = areaop as ValleNix.CADdyOp2DFace;
