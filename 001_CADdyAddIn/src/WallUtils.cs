@@ -137,9 +137,9 @@ namespace CADdyAddIn
             }
             else
             {
-                JSON3DOpening wall = JSON3DOpening.FromJSON(json);
-                floor = wall.floor;
-                ceiling = wall.ceiling;
+                JSON3DOpening opening = JSON3DOpening.FromJSON(json);
+                floor = opening.floor;
+                ceiling = opening.ceiling;
                 return true;
             }
         }
@@ -780,15 +780,15 @@ namespace CADdyAddIn
                                 out double openingCeiling);
 
                             // create opening
-                            ValleNix.ICADdyOp3DSolid solidCuter = CreateOpening(
+                            ValleNix.ICADdyOp3DSolid solidCutter = CreateOpening(
                                 opobject2 as ValleNix.CADdyOp2DSymbol,
                                 wallFloor + openingFloor,
                                 wallFloor + openingCeiling);
-                            if (solidCuter != null)
+                            if (solidCutter != null)
                             {
                                 UtilsSolids.Subtract(
                                     opsolid,
-                                    solidCuter,
+                                    solidCutter,
                                     true);
                             }
                         }
@@ -822,10 +822,10 @@ namespace CADdyAddIn
                 Place3DTool placeTool = new Place3DTool();
                 try
                 {
-                    long placing3d = Place3DTool.Get3DPlacingId(
+                    long placingId = Place3DTool.Get3DPlacingId(
                         opobject);
                     Debug.Write("Place3DObject(" +
-                        placing3d.ToString() + ",");
+                        placingId.ToString() + ",");
                     Debug.Write(
                         ((ValleNix.ICADdyOp2DSymbol)opobject).Name + ",");
                     Debug.WriteLine(
@@ -879,15 +879,15 @@ namespace CADdyAddIn
                         );
                 foreach (ValleNix.ICADdyOpObject placing in placings)
                 {
-                    long wallid = Place3DTool.Get3DPlacingId(placing);
+                    long placingId = Place3DTool.Get3DPlacingId(placing);
                     ValleNix.ICADdyOpObject blueprint =
-                        Place3DTool.PlacingsFinder.FindPlacing(targetDraft, wallid);
+                        Place3DTool.PlacingsFinder.FindPlacing(targetDraft, placingId);
                     if (!(blueprint != null &&
                         (IsWall(blueprint) ||
                         IsOpening(blueprint))))
                     {
                         Debug.WriteLine("delete " +
-                            wallid.ToString() +
+                            placingId.ToString() +
                             " " +
                             Place3DTool.Get3DPlacingHint(placing)
                             );
@@ -902,17 +902,17 @@ namespace CADdyAddIn
                 {
                     if (!(IsWall(placing) || IsOpening(placing)))
                     {
-                        long wallid = Place3DTool.Get3DPlacingId(placing);
-                        if (wallid != 0)
+                        long placingId = Place3DTool.Get3DPlacingId(placing);
+                        if (placingId != 0)
                         {
                             ValleNix.ICADdyOpObject placing3d =
                                 Place3DTool.PlacingsFinder.FindPlacing(
                                     targetSolids,
-                                    wallid);
+                                    placingId);
                             if (placing3d != null)
                             {
                                 Debug.WriteLine("delete " +
-                                    wallid.ToString() +
+                                    placingId.ToString() +
                                     " " +
                                     Place3DTool.Get3DPlacingHint(placing3d)
                                     );
@@ -924,9 +924,9 @@ namespace CADdyAddIn
             }
 
             Debug.Write("deleting");
-            foreach (ValleNix.ICADdyOpObject killer in killList)
+            foreach (ValleNix.ICADdyOpObject placing in killList)
             {
-                ValleNix.ICADdyObject obj = (ValleNix.ICADdyObject)killer;
+                ValleNix.ICADdyObject obj = (ValleNix.ICADdyObject)placing;
                 obj.Delete();
                 Debug.Write(".");
             }
