@@ -134,11 +134,11 @@ namespace CADdyAddIn
             // scale symbol
             double heightBox = box.dHighY - box.dLowY;
             double widthBox  = box.dHighX - box.dLowX;
-            double heightSymb = elem.Box2D.dHighX - elem.Box2D.dLowX;
-            double widthSymb  = elem.Box2D.dHighY - elem.Box2D.dLowY;
-            double scaleTmpX = heightBox / Math.Max(widthSymb, 0.0001 * heightBox);
-            double scaleTmpY = widthBox / Math.Max(heightSymb, 0.0001 * widthBox);
-            double scale = Math.Min(scaleTmpX, scaleTmpY);
+            double widthSymb  = elem.Box2D.dHighX - elem.Box2D.dLowX;
+            double heightSymb = elem.Box2D.dHighY - elem.Box2D.dLowY;
+            double scaleTmpY = heightBox / Math.Max(heightSymb, 0.0001 * heightBox);
+            double scaleTmpX = widthBox / Math.Max(widthSymb, 0.0001 * widthBox);
+            double scale = Math.Min(scaleTmpY, scaleTmpX);
             if (adapt) {
                 if (scale <= 1 / max)
                     scale *= max;
