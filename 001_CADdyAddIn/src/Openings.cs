@@ -83,51 +83,51 @@ namespace CADdyAddIn
     {
       _map = new Dictionary<string, Opening>();
       string iniFile = CADdy.TheCADdy.HomeDirectory + "Openings.ini";
-      List<string> symbols = IniFile.GetCategories(iniFile);
-      foreach (string symbol in symbols)
+      List<string> sections = IniFile.GetCategories(iniFile);
+      foreach (string section in sections)
       {
-        List<string> keys = IniFile.GetKeys(iniFile, symbol);
+        List<string> keys = IniFile.GetKeys(iniFile, section);
         foreach (string key in keys)
         {
-          string sValue = IniFile.GetIniFileString(iniFile, symbol, key, "-undefined-");
+          string sValue = IniFile.GetIniFileString(iniFile, section, key, "-undefined-");
         }
       }
       string category = "Openings";
-      List<string> classes = IniFile.GetKeys(iniFile, category);
-      foreach (string _class in classes)
+      List<string> sorts = IniFile.GetKeys(iniFile, category);
+      foreach (string sort in sorts)
       {
-        string caption = IniFile.GetIniFileString(iniFile, category, _class, null);
-        string file = IniFile.GetIniFileString(iniFile, _class, "Library", null);
-        List<string> symbols2 = IniFile.GetKeys(iniFile, _class);
-        if (symbols2.Count > 0 && !string.IsNullOrEmpty(caption) && !string.IsNullOrEmpty(file))
+        string caption = IniFile.GetIniFileString(iniFile, category, sort, null);
+        string library = IniFile.GetIniFileString(iniFile, sort, "Library", null);
+        List<string> keys = IniFile.GetKeys(iniFile, sort);
+        if (keys.Count > 0 && !string.IsNullOrEmpty(caption) && !string.IsNullOrEmpty(library))
         {
-          symbols2.Remove("Library");
-          Dictionary<double, string> symbols3 = new Dictionary<double, string>();
+          keys.Remove("Library");
+          Dictionary<double, string> symbols = new Dictionary<double, string>();
           Dictionary<string, string> labels = new Dictionary<string, string>();
           Dictionary<string, double> defaults = new Dictionary<string, double>();
-          foreach (string symbol in symbols2)
+          foreach (string key in keys)
           {
-            double d;
-            if (UtilsDlg.ParseDouble(symbol, out d))
+            double thickness;
+            if (UtilsDlg.ParseDouble(key, out thickness))
             {
-              string s = IniFile.GetIniFileString(iniFile, _class, symbol, null);
-              if (s != null)
-                symbols3.Add(d, s);
+              string symbol = IniFile.GetIniFileString(iniFile, sort, key, null);
+              if (symbol != null)
+                symbols.Add(thickness, symbol);
             }
             else
             {
-              string sValue = IniFile.GetIniFileString(iniFile, _class, symbol, null);
+              string sValue = IniFile.GetIniFileString(iniFile, sort, key, null);
               string[] parts = sValue.Split('|');
               if (parts.Length == 2)
               {
                 double value;
                 if (UtilsDlg.ParseDouble(parts[0], out value))
-                  defaults[symbol] = value;
-                labels[symbol] = parts[1];
+                  defaults[key] = value;
+                labels[key] = parts[1];
               }
             }
           }
-          _map.Add(_class, new Opening(_class, file, caption, symbols3, labels, defaults));
+          _map.Add(sort, new Opening(sort, library, caption, symbols, labels, defaults));
         }
       }
     }
