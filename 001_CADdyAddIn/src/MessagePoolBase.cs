@@ -67,10 +67,10 @@ namespace CADdyAddIn
     /// <param name="sCmdPool"></param>
     public void AddCommandMessages(string sCmdPool)
     {
-      CADdyCommandPool p = CADdy.FrameManager.RootCommandPool;
-      ICADdyCommandPool cp = p.CommandPools.Find(sCmdPool);
-      AddMessage(cp.FullName, sCmdPool);
-      CADdyCommands commands = cp.Commands;
+      CADdyCommandPool root = CADdy.FrameManager.RootCommandPool;
+      ICADdyCommandPool pool = root.CommandPools.Find(sCmdPool);
+      AddMessage(pool.FullName, sCmdPool);
+      CADdyCommands commands = pool.Commands;
       foreach (CADdyCommand command in commands)
       {
         AddMessage(command.FullName, command.FullName);
@@ -173,13 +173,13 @@ namespace CADdyAddIn
     public static void TranslateForm(Form dlg)
     {
       dlg.Text = CADdy.FrameManager.GetMessage(_poolName, dlg.GetType().Name + ".Title");
-      ToolTip t = new ToolTip();
-      t.ShowAlways = true;
-      dlg.Disposed += (sender, e) => t.Dispose();
-      TranslateForm(dlg.GetType().Name, dlg.Controls, t);
+      ToolTip toolTip = new ToolTip();
+      toolTip.ShowAlways = true;
+      dlg.Disposed += (sender, e) => toolTip.Dispose();
+      TranslateForm(dlg.GetType().Name, dlg.Controls, toolTip);
     }
 
-    private static void TranslateForm(string formType, Control.ControlCollection controls, ToolTip t)
+    private static void TranslateForm(string formType, Control.ControlCollection controls, ToolTip toolTip)
     {
       foreach (Control control in controls)
       {
@@ -187,10 +187,10 @@ namespace CADdyAddIn
           control.Text = CADdy.FrameManager.GetMessage(_poolName, formType + ".Label." + control.Name);
         if (control.GetType().Name == "ComboBox")
           TranslateComboMessages(formType, (ComboBox)control);
-        string sTootTip = CADdy.FrameManager.GetMessage(_poolName, formType + ".ToolTip." + control.Name);
-        if (!sTootTip.Equals(""))
-          t.SetToolTip(control, sTootTip);
-        TranslateForm(formType, control.Controls, t);
+        string toolTipText = CADdy.FrameManager.GetMessage(_poolName, formType + ".ToolTip." + control.Name);
+        if (!toolTipText.Equals(""))
+          toolTip.SetToolTip(control, toolTipText);
+        TranslateForm(formType, control.Controls, toolTip);
       }
     }
 
