@@ -11,10 +11,10 @@ namespace CADdyAddIn
         private List<ICADdyCommandPool> _pools = new List<ICADdyCommandPool>();
         internal CommandPoolBase(string name, CommandPoolBase parent)
         {
-            ICADdyCommandPool rtbase = (null == parent) ? CADdy.FrameManager.RootCommandPool : parent._pool;
-            _pool = rtbase.CommandPools.Find(name);
+            ICADdyCommandPool parentPool = (null == parent) ? CADdy.FrameManager.RootCommandPool : parent._pool;
+            _pool = parentPool.CommandPools.Find(name);
             if (null == _pool)
-                _pool = rtbase.AddCommandPool(name);
+                _pool = parentPool.AddCommandPool(name);
             AddCommandPool(this);
         }
         internal virtual void Dispose()
