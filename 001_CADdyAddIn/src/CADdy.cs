@@ -88,8 +88,8 @@ namespace CADdyAddIn
             AcisHelper = (ICADdyAcisHelper)TheCADdy.get_Manager("CADdy.CADdyAcisHelper");
             // Both resolution values are read once here, so a later change to the model's global
             // resolution is not seen until InitGlobals runs again.
-            _theMinDist = ((ICADdyResolution)ModelManager.GlobalResolution).ResolutionDistance;
-            _theMinAngle = ((ICADdyResolution)ModelManager.GlobalResolution).ResolutionAngle;
+            _theMinDist = ModelManager.GlobalResolution.ResolutionDistance;
+            _theMinAngle = ModelManager.GlobalResolution.ResolutionAngle;
         }
 
 		/// <summary>

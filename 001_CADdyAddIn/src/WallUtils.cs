@@ -690,7 +690,7 @@ namespace CADdyAddIn
             ValleNix.ICADdyParent targetDraft =
                 CADdy.TargetManager.TargetOp2DDraft as ValleNix.ICADdyParent;
             ValleNix.ICADdyParent targetSolids =
-                CADdy.TargetManager.TargetOp3DParent as ValleNix.ICADdyParent;
+                CADdy.TargetManager.TargetOp3DParent;
             bool updateAll = selection == null;
 
             if (selection == null)
