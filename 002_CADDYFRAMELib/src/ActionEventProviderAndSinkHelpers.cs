@@ -190,7 +190,7 @@ namespace CADDYFRAMELib
 		}
 
 	}
-	internal sealed partial class _ICADdyActionEvents_EventProvider : _ICADdyActionEvents_Event, System.IDisposable
+	internal sealed class _ICADdyActionEvents_EventProvider : _ICADdyActionEvents_Event, System.IDisposable
 	{
 		/// <summary>
 		/// Source object cast in the constructor. It is kept for the provider's lifetime and used

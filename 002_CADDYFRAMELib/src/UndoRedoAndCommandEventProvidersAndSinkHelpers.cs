@@ -15,7 +15,7 @@ namespace CADDYFRAMELib {
     
     
     /// EventProvider implementation for _ICADdyUndoRedoEvents Interface
-    internal sealed partial class _ICADdyUndoRedoEvents_EventProvider : _ICADdyUndoRedoEvents_Event, System.IDisposable {
+    internal sealed class _ICADdyUndoRedoEvents_EventProvider : _ICADdyUndoRedoEvents_Event, System.IDisposable {
         /// <summary>
         /// The source object, cast once in the constructor; only Init uses it, to look up the
         /// connection point again whenever none is held.
@@ -470,7 +470,7 @@ namespace CADDYFRAMELib {
     }
     
     /// EventProvider implementation for _ICADdyCommandEvents Interface
-    internal sealed partial class _ICADdyCommandEvents_EventProvider : _ICADdyCommandEvents_Event, System.IDisposable {
+    internal sealed class _ICADdyCommandEvents_EventProvider : _ICADdyCommandEvents_Event, System.IDisposable {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;

@@ -9,7 +9,7 @@
  */
 namespace CADDYFRAMELib
 {
-	internal sealed partial class _ICADdyTargetEvents_EventProvider : _ICADdyTargetEvents_Event, System.IDisposable
+	internal sealed class _ICADdyTargetEvents_EventProvider : _ICADdyTargetEvents_Event, System.IDisposable
 	{
 		/// <summary>
 		/// Set once by the constructor and never cleared, so Init can run again after a full
