@@ -219,7 +219,7 @@ namespace CADDYFRAMELib
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
 			System.Guid tmpGuid = new System.Guid(new byte[16] { 1, 205, 135, 96, 244, 43, 212, 17, 172, 143, 0, 16, 90, 73, 37, 252 } );
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>

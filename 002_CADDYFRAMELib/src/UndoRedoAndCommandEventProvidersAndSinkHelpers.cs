@@ -43,7 +43,7 @@ namespace CADDYFRAMELib {
             // The ComTypes declaration returns void, so a failing HRESULT surfaces as an exception
             // and neither field below is set, leaving the next add to try again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref(tmp2), out(tmp));
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -480,7 +480,7 @@ namespace CADDYFRAMELib {
             // advises on.
             Guid tmp2 = new Guid(new byte[] { 1, 202, 213, 68, 246, 43, 212, 17, 172, 143, 0, 16, 90, 73, 37, 252 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref(tmp2), out(tmp));
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         

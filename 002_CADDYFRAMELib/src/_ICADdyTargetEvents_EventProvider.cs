@@ -38,7 +38,7 @@ namespace CADDYFRAMELib
 			// which selects the container's connection point to use.
 			System.Guid tmp = new System.Guid(new byte[] {0x31, 0xCC, 0x27, 0x35, 0x88, 0x83, 0xD6, 0x11, 0x99, 0xA0, 0x00, 0x10, 0x5A, 0x49, 0x27, 0x92});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			this.m_ConnectionPoint = pCP;
 			// The list is created only after the connection point was found, so from here on both
 			// fields are non-null together.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
