@@ -68,7 +68,7 @@ namespace CADDYFRAMELib
 				// Only this event's field is set. The remove accessors skip helpers whose field
 				// for their own event is null, which keeps different events apart.
 				_ICADdyTargetEvents_SinkHelper.m_TargetOpModelChangedDelegate = TargetOpModelChanged;
-				this.m_aEventSinkHelpers.Add((System.Object)_ICADdyTargetEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
 			}
 			finally
 			{
@@ -96,7 +96,7 @@ namespace CADDYFRAMELib
 					for (int i = 0; i < cnt; i++)
 					{
 						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOpModelChangedDelegate != null && (bool)_ICADdyTargetEvents_SinkHelper.m_TargetOpModelChangedDelegate.Equals((System.Object)TargetOpModelChanged))
+						if (_ICADdyTargetEvents_SinkHelper.m_TargetOpModelChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOpModelChangedDelegate.Equals(TargetOpModelChanged))
 						{
 							// The helper leaves the list before Unadvise. If Unadvise throws, the
 							// helper is already gone and the exception reaches the caller after
@@ -108,7 +108,7 @@ namespace CADDYFRAMELib
 								// ReleaseComObject drops the runtime's reference to the connection
 								// point. Both fields are then nulled so that the next add rebuilds
 								// them through Init.
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -142,7 +142,7 @@ namespace CADDYFRAMELib
 				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
 				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
 				_ICADdyTargetEvents_SinkHelper.m_TargetOp2DDraftChangedDelegate = TargetOp2DDraftChanged;
-				this.m_aEventSinkHelpers.Add((System.Object)_ICADdyTargetEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
 			}
 			finally
 			{
@@ -165,13 +165,13 @@ namespace CADDYFRAMELib
 					for (int i = 0; i < cnt; i++)
 					{
 						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp2DDraftChangedDelegate != null && (bool)_ICADdyTargetEvents_SinkHelper.m_TargetOp2DDraftChangedDelegate.Equals((System.Object)TargetOp2DDraftChanged))
+						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp2DDraftChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp2DDraftChangedDelegate.Equals(TargetOp2DDraftChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -202,7 +202,7 @@ namespace CADDYFRAMELib
 				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
 				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
 				_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSpaceChangedDelegate = TargetOp3DSpaceChanged;
-				this.m_aEventSinkHelpers.Add((System.Object)_ICADdyTargetEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
 			}
 			finally
 			{
@@ -225,13 +225,13 @@ namespace CADDYFRAMELib
 					for (int i = 0; i < cnt; i++)
 					{
 						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSpaceChangedDelegate != null && (bool)_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSpaceChangedDelegate.Equals((System.Object)TargetOp3DSpaceChanged))
+						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSpaceChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp3DSpaceChangedDelegate.Equals(TargetOp3DSpaceChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -262,7 +262,7 @@ namespace CADDYFRAMELib
 				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
 				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
 				_ICADdyTargetEvents_SinkHelper.m_TargetOpSketchboardChangedDelegate = TargetOpSketchboardChanged;
-				this.m_aEventSinkHelpers.Add((System.Object)_ICADdyTargetEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
 			}
 			finally
 			{
@@ -285,13 +285,13 @@ namespace CADDYFRAMELib
 					for (int i = 0; i < cnt; i++)
 					{
 						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOpSketchboardChangedDelegate != null && (bool)_ICADdyTargetEvents_SinkHelper.m_TargetOpSketchboardChangedDelegate.Equals((System.Object)TargetOpSketchboardChanged))
+						if (_ICADdyTargetEvents_SinkHelper.m_TargetOpSketchboardChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOpSketchboardChangedDelegate.Equals(TargetOpSketchboardChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -322,7 +322,7 @@ namespace CADDYFRAMELib
 				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
 				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
 				_ICADdyTargetEvents_SinkHelper.m_TargetOp2DParentChangedDelegate = TargetOp2DParentChanged;
-				this.m_aEventSinkHelpers.Add((System.Object)_ICADdyTargetEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
 			}
 			finally
 			{
@@ -345,13 +345,13 @@ namespace CADDYFRAMELib
 					for (int i = 0; i < cnt; i++)
 					{
 						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp2DParentChangedDelegate != null && (bool)_ICADdyTargetEvents_SinkHelper.m_TargetOp2DParentChangedDelegate.Equals((System.Object)TargetOp2DParentChanged))
+						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp2DParentChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp2DParentChangedDelegate.Equals(TargetOp2DParentChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -382,7 +382,7 @@ namespace CADDYFRAMELib
 				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
 				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
 				_ICADdyTargetEvents_SinkHelper.m_TargetOp3DParentChangedDelegate = TargetOp3DParentChanged;
-				this.m_aEventSinkHelpers.Add((System.Object)_ICADdyTargetEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
 			}
 			finally
 			{
@@ -405,13 +405,13 @@ namespace CADDYFRAMELib
 					for (int i = 0; i < cnt; i++)
 					{
 						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DParentChangedDelegate != null && (bool)_ICADdyTargetEvents_SinkHelper.m_TargetOp3DParentChangedDelegate.Equals((System.Object)TargetOp3DParentChanged))
+						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DParentChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp3DParentChangedDelegate.Equals(TargetOp3DParentChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -442,7 +442,7 @@ namespace CADDYFRAMELib
 				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
 				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
 				_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSolidsChangedDelegate = TargetOp3DSolidsChanged;
-				this.m_aEventSinkHelpers.Add((System.Object)_ICADdyTargetEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
 			}
 			finally
 			{
@@ -465,13 +465,13 @@ namespace CADDYFRAMELib
 					for (int i = 0; i < cnt; i++)
 					{
 						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSolidsChangedDelegate != null && (bool)_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSolidsChangedDelegate.Equals((System.Object)TargetOp3DSolidsChanged))
+						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSolidsChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp3DSolidsChangedDelegate.Equals(TargetOp3DSolidsChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
