@@ -57,18 +57,18 @@ namespace CADDYFRAMELib
 			{
 				if (this.m_ConnectionPoint == null)
 					this.Init();
-				_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = new _ICADdyTargetEvents_SinkHelper();
+				_ICADdyTargetEvents_SinkHelper sinkHelper = new _ICADdyTargetEvents_SinkHelper();
 				int cookie = 0;
 				// Advise runs before the helper is stored. If it throws, nothing is added to the
 				// list, though a connection point found by Init stays in place.
-				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				// The cookie is the only handle Unadvise accepts, so it is kept on the helper it
 				// belongs to.
-				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_dwCookie = cookie;
 				// Only this event's field is set. The remove accessors skip helpers whose field
 				// for their own event is null, which keeps different events apart.
-				_ICADdyTargetEvents_SinkHelper.m_TargetOpModelChangedDelegate = TargetOpModelChanged;
-				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
+				sinkHelper.m_TargetOpModelChangedDelegate = TargetOpModelChanged;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -95,14 +95,14 @@ namespace CADDYFRAMELib
 					int cnt = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
-						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOpModelChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOpModelChangedDelegate.Equals(TargetOpModelChanged))
+						_ICADdyTargetEvents_SinkHelper sinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_TargetOpModelChangedDelegate != null && sinkHelper.m_TargetOpModelChangedDelegate.Equals(TargetOpModelChanged))
 						{
 							// The helper leaves the list before Unadvise. If Unadvise throws, the
 							// helper is already gone and the exception reaches the caller after
 							// the finally releases the lock.
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
 								// ReleaseComObject drops the runtime's reference to the connection
@@ -137,12 +137,12 @@ namespace CADDYFRAMELib
 			{
 				if (this.m_ConnectionPoint == null)
 					this.Init();
-				_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = new _ICADdyTargetEvents_SinkHelper();
+				_ICADdyTargetEvents_SinkHelper sinkHelper = new _ICADdyTargetEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
-				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
-				_ICADdyTargetEvents_SinkHelper.m_TargetOp2DDraftChangedDelegate = TargetOp2DDraftChanged;
-				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_TargetOp2DDraftChangedDelegate = TargetOp2DDraftChanged;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -164,11 +164,11 @@ namespace CADDYFRAMELib
 					int cnt = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
-						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp2DDraftChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp2DDraftChangedDelegate.Equals(TargetOp2DDraftChanged))
+						_ICADdyTargetEvents_SinkHelper sinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_TargetOp2DDraftChangedDelegate != null && sinkHelper.m_TargetOp2DDraftChangedDelegate.Equals(TargetOp2DDraftChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -197,12 +197,12 @@ namespace CADDYFRAMELib
 			{
 				if (this.m_ConnectionPoint == null)
 					this.Init();
-				_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = new _ICADdyTargetEvents_SinkHelper();
+				_ICADdyTargetEvents_SinkHelper sinkHelper = new _ICADdyTargetEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
-				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
-				_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSpaceChangedDelegate = TargetOp3DSpaceChanged;
-				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_TargetOp3DSpaceChangedDelegate = TargetOp3DSpaceChanged;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -224,11 +224,11 @@ namespace CADDYFRAMELib
 					int cnt = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
-						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSpaceChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp3DSpaceChangedDelegate.Equals(TargetOp3DSpaceChanged))
+						_ICADdyTargetEvents_SinkHelper sinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_TargetOp3DSpaceChangedDelegate != null && sinkHelper.m_TargetOp3DSpaceChangedDelegate.Equals(TargetOp3DSpaceChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -257,12 +257,12 @@ namespace CADDYFRAMELib
 			{
 				if (this.m_ConnectionPoint == null)
 					this.Init();
-				_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = new _ICADdyTargetEvents_SinkHelper();
+				_ICADdyTargetEvents_SinkHelper sinkHelper = new _ICADdyTargetEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
-				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
-				_ICADdyTargetEvents_SinkHelper.m_TargetOpSketchboardChangedDelegate = TargetOpSketchboardChanged;
-				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_TargetOpSketchboardChangedDelegate = TargetOpSketchboardChanged;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -284,11 +284,11 @@ namespace CADDYFRAMELib
 					int cnt = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
-						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOpSketchboardChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOpSketchboardChangedDelegate.Equals(TargetOpSketchboardChanged))
+						_ICADdyTargetEvents_SinkHelper sinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_TargetOpSketchboardChangedDelegate != null && sinkHelper.m_TargetOpSketchboardChangedDelegate.Equals(TargetOpSketchboardChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -317,12 +317,12 @@ namespace CADDYFRAMELib
 			{
 				if (this.m_ConnectionPoint == null)
 					this.Init();
-				_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = new _ICADdyTargetEvents_SinkHelper();
+				_ICADdyTargetEvents_SinkHelper sinkHelper = new _ICADdyTargetEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
-				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
-				_ICADdyTargetEvents_SinkHelper.m_TargetOp2DParentChangedDelegate = TargetOp2DParentChanged;
-				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_TargetOp2DParentChangedDelegate = TargetOp2DParentChanged;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -344,11 +344,11 @@ namespace CADDYFRAMELib
 					int cnt = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
-						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp2DParentChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp2DParentChangedDelegate.Equals(TargetOp2DParentChanged))
+						_ICADdyTargetEvents_SinkHelper sinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_TargetOp2DParentChangedDelegate != null && sinkHelper.m_TargetOp2DParentChangedDelegate.Equals(TargetOp2DParentChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -377,12 +377,12 @@ namespace CADDYFRAMELib
 			{
 				if (this.m_ConnectionPoint == null)
 					this.Init();
-				_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = new _ICADdyTargetEvents_SinkHelper();
+				_ICADdyTargetEvents_SinkHelper sinkHelper = new _ICADdyTargetEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
-				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
-				_ICADdyTargetEvents_SinkHelper.m_TargetOp3DParentChangedDelegate = TargetOp3DParentChanged;
-				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_TargetOp3DParentChangedDelegate = TargetOp3DParentChanged;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -404,11 +404,11 @@ namespace CADDYFRAMELib
 					int cnt = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
-						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DParentChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp3DParentChangedDelegate.Equals(TargetOp3DParentChanged))
+						_ICADdyTargetEvents_SinkHelper sinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_TargetOp3DParentChangedDelegate != null && sinkHelper.m_TargetOp3DParentChangedDelegate.Equals(TargetOp3DParentChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -437,12 +437,12 @@ namespace CADDYFRAMELib
 			{
 				if (this.m_ConnectionPoint == null)
 					this.Init();
-				_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = new _ICADdyTargetEvents_SinkHelper();
+				_ICADdyTargetEvents_SinkHelper sinkHelper = new _ICADdyTargetEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(_ICADdyTargetEvents_SinkHelper, out cookie);
-				_ICADdyTargetEvents_SinkHelper.m_dwCookie = cookie;
-				_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSolidsChangedDelegate = TargetOp3DSolidsChanged;
-				this.m_aEventSinkHelpers.Add(_ICADdyTargetEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_TargetOp3DSolidsChangedDelegate = TargetOp3DSolidsChanged;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -464,11 +464,11 @@ namespace CADDYFRAMELib
 					int cnt = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < cnt; i++)
 					{
-						_ICADdyTargetEvents_SinkHelper _ICADdyTargetEvents_SinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ICADdyTargetEvents_SinkHelper.m_TargetOp3DSolidsChangedDelegate != null && _ICADdyTargetEvents_SinkHelper.m_TargetOp3DSolidsChangedDelegate.Equals(TargetOp3DSolidsChanged))
+						_ICADdyTargetEvents_SinkHelper sinkHelper = (_ICADdyTargetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_TargetOp3DSolidsChangedDelegate != null && sinkHelper.m_TargetOp3DSolidsChangedDelegate.Equals(TargetOp3DSolidsChanged))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ICADdyTargetEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt == 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
