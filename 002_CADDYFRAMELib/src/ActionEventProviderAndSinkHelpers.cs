@@ -279,7 +279,7 @@ namespace CADDYFRAMELib
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
 							// Only helpers created for this event have a non-null slot here, so
 							// helpers for other events are stepped over.
-							if (tempSinkHelper.m_ActionDestroyDelegate != null && ((tempSinkHelper.m_ActionDestroyDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionDestroyDelegate != null && tempSinkHelper.m_ActionDestroyDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								// Detaches this helper from the source's sink list, using the
@@ -353,7 +353,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionBreakDelegate != null && ((tempSinkHelper.m_ActionBreakDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionBreakDelegate != null && tempSinkHelper.m_ActionBreakDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -418,7 +418,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionCommandDelegate != null && ((tempSinkHelper.m_ActionCommandDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionCommandDelegate != null && tempSinkHelper.m_ActionCommandDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -483,7 +483,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionDynamic2DDelegate != null && ((tempSinkHelper.m_ActionDynamic2DDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionDynamic2DDelegate != null && tempSinkHelper.m_ActionDynamic2DDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -548,7 +548,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionDynamic3DDelegate != null && ((tempSinkHelper.m_ActionDynamic3DDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionDynamic3DDelegate != null && tempSinkHelper.m_ActionDynamic3DDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -612,7 +612,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionGenericDelegate != null && ((tempSinkHelper.m_ActionGenericDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionGenericDelegate != null && tempSinkHelper.m_ActionGenericDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -677,7 +677,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionPoint2DDelegate != null && ((tempSinkHelper.m_ActionPoint2DDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionPoint2DDelegate != null && tempSinkHelper.m_ActionPoint2DDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -741,7 +741,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionPoint3DDelegate != null && ((tempSinkHelper.m_ActionPoint3DDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionPoint3DDelegate != null && tempSinkHelper.m_ActionPoint3DDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -805,7 +805,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionSelectionDelegate != null && ((tempSinkHelper.m_ActionSelectionDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionSelectionDelegate != null && tempSinkHelper.m_ActionSelectionDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -869,7 +869,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionValueDelegate != null && ((tempSinkHelper.m_ActionValueDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionValueDelegate != null && tempSinkHelper.m_ActionValueDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -934,7 +934,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionSketchBoardChangeDelegate != null && ((tempSinkHelper.m_ActionSketchBoardChangeDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionSketchBoardChangeDelegate != null && tempSinkHelper.m_ActionSketchBoardChangeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -998,7 +998,7 @@ namespace CADDYFRAMELib
 						do
 						{
 							_ICADdyActionEvents_SinkHelper tempSinkHelper = (_ICADdyActionEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (tempSinkHelper.m_ActionCondition2DDelegate != null && ((tempSinkHelper.m_ActionCondition2DDelegate.Equals(handler) ? 1 : 0) != 0x0))
+							if (tempSinkHelper.m_ActionCondition2DDelegate != null && tempSinkHelper.m_ActionCondition2DDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
