@@ -64,19 +64,19 @@ namespace CADDYFRAMELib
 		/// Passes the event object through to the handler unchanged, on whatever thread the COM
 		/// call arrives on.
 		/// </summary>
-		public int ActionBreak(ICADdyBreakEvent a)
+		public int ActionBreak(ICADdyBreakEvent pICADdyBreakEvent)
 		{
 			if (m_ActionBreakDelegate != null)
 			{
-				return m_ActionBreakDelegate(a);
+				return m_ActionBreakDelegate(pICADdyBreakEvent);
 			}
 			return 0;
 		}
-		public int ActionCommand(ICADdyCommandEvent a)
+		public int ActionCommand(ICADdyCommandEvent pICADdyCommandEvent)
 		{
 			if (m_ActionCommandDelegate != null)
 			{
-				return m_ActionCommandDelegate(a);
+				return m_ActionCommandDelegate(pICADdyCommandEvent);
 			}
 			return 0;
 		}
@@ -84,27 +84,27 @@ namespace CADDYFRAMELib
 		/// The 2D and 3D dynamic notifications are separate COM methods, so a handler registered
 		/// for one never sees the other.
 		/// </summary>
-		public int ActionDynamic2D(ICADdyDynamic2DEvent a)
+		public int ActionDynamic2D(ICADdyDynamic2DEvent pICADdyDynamic2DEvent)
 		{
 			if (m_ActionDynamic2DDelegate != null)
 			{
-				return m_ActionDynamic2DDelegate(a);
+				return m_ActionDynamic2DDelegate(pICADdyDynamic2DEvent);
 			}
 			return 0;
 		}
-		public int ActionDynamic3D(ICADdyDynamic3DEvent a)
+		public int ActionDynamic3D(ICADdyDynamic3DEvent pICADdyDynamic3DEvent)
 		{
 			if (m_ActionDynamic3DDelegate != null)
 			{
-				return m_ActionDynamic3DDelegate(a);
+				return m_ActionDynamic3DDelegate(pICADdyDynamic3DEvent);
 			}
 			return 0;
 		}
-		public int ActionGeneric(ICADdyGenericEvent a)
+		public int ActionGeneric(ICADdyGenericEvent pICADdyGenericEvent)
 		{
 			if (m_ActionGenericDelegate != null)
 			{
-				return m_ActionGenericDelegate(a);
+				return m_ActionGenericDelegate(pICADdyGenericEvent);
 			}
 			return 0;
 		}
@@ -112,35 +112,35 @@ namespace CADDYFRAMELib
 		/// Point notifications are split the same way: the 2D and 3D slots are filled by different
 		/// add_ methods.
 		/// </summary>
-		public int ActionPoint2D(ICADdyPoint2DEvent a)
+		public int ActionPoint2D(ICADdyPoint2DEvent pICADdyPoint2DEvent)
 		{
 			if (m_ActionPoint2DDelegate != null)
 			{
-				return m_ActionPoint2DDelegate(a);
+				return m_ActionPoint2DDelegate(pICADdyPoint2DEvent);
 			}
 			return 0;
 		}
-		public int ActionPoint3D(ICADdyPoint3DEvent a)
+		public int ActionPoint3D(ICADdyPoint3DEvent pICADdyPoint3DEvent)
 		{
 			if (m_ActionPoint3DDelegate != null)
 			{
-				return m_ActionPoint3DDelegate(a);
+				return m_ActionPoint3DDelegate(pICADdyPoint3DEvent);
 			}
 			return 0;
 		}
-		public int ActionSelection(ICADdySelectionEvent a)
+		public int ActionSelection(ICADdySelectionEvent pICADdySelectionEvent)
 		{
 			if (m_ActionSelectionDelegate != null)
 			{
-				return m_ActionSelectionDelegate(a);
+				return m_ActionSelectionDelegate(pICADdySelectionEvent);
 			}
 			return 0;
 		}
-		public int ActionValue(ICADdyValueEvent a)
+		public int ActionValue(ICADdyValueEvent pICADdyValueEvent)
 		{
 			if (m_ActionValueDelegate != null)
 			{
-				return m_ActionValueDelegate(a);
+				return m_ActionValueDelegate(pICADdyValueEvent);
 			}
 			return 0;
 		}
@@ -148,11 +148,11 @@ namespace CADDYFRAMELib
 		/// The sketch board change slot is filled only by add_ActionSketchBoardChange, so only that
 		/// helper's handler runs here.
 		/// </summary>
-		public int ActionSketchBoardChange(ICADdySketchBoardChangeEvent a)
+		public int ActionSketchBoardChange(ICADdySketchBoardChangeEvent pICADdySketchBoardChangeEvent)
 		{
 			if (m_ActionSketchBoardChangeDelegate != null)
 			{
-				return m_ActionSketchBoardChangeDelegate(a);
+				return m_ActionSketchBoardChangeDelegate(pICADdySketchBoardChangeEvent);
 			}
 			return 0;
 		}
@@ -160,11 +160,11 @@ namespace CADDYFRAMELib
 		/// Last forwarding method; like the others, it returns the handler's value or 0 when this
 		/// helper holds no condition handler.
 		/// </summary>
-		public int ActionCondition2D(ICADdyCondition2DEvent a)
+		public int ActionCondition2D(ICADdyCondition2DEvent pICADdyCondition2DEvent)
 		{
 			if (m_ActionCondition2DDelegate != null)
 			{
-				return m_ActionCondition2DDelegate(a);
+				return m_ActionCondition2DDelegate(pICADdyCondition2DEvent);
 			}
 			return 0;
 		}

@@ -450,9 +450,9 @@ namespace CADDYFRAMELib {
         /// The handler's return value goes straight back to the source. A multicast delegate
         /// returns the value of its last invocation, and 0 is returned when no handler is set.
         /// </summary>
-        public int Execute(int nOption, int prevState, string bsParameter) {
+        public int Execute(int pCmd, int pData, string bstrCommand) {
             if ((this.m_ExecuteDelegate != null)) {
-                return this.m_ExecuteDelegate(nOption, prevState, bsParameter);
+                return this.m_ExecuteDelegate(pCmd, pData, bstrCommand);
             }
             else {
                 return 0;
