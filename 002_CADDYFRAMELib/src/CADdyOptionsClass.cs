@@ -11,7 +11,7 @@ namespace CADDYFRAMELib
 	public class CADdyOptionsClass : ICADdyOptions,CADdyOptions,CADDYCOMPONENTLib.ICADdyComponent,ValleNix.ICADdyObject
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]

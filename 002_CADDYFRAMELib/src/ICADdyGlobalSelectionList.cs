@@ -23,7 +23,7 @@ namespace CADDYFRAMELib
     {
         // Get _NewEnum property
         [MethodImpl( MethodImplOptions.InternalCall )]
-        [TypeLibFunc( ( short ) 1 )]
+        [TypeLibFunc( TypeLibFuncFlags.FRestricted )]
         [DispId( -4 )]
         [return: MarshalAs( UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" )]
         new IEnumerator GetEnumerator();

@@ -9,8 +9,8 @@ namespace CADDYFRAMELib
     /// IEnumCADdyOptionsPool Interface
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(256)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("8EEE463F-5765-48F7-B7FF-EC4EF1C5A06E")]
     public interface IEnumCADdyOptionsPool
     {
@@ -33,8 +33,8 @@ namespace CADDYFRAMELib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6087CD01-2BF4-11D4-AC8F-00105A4925FC")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICADdyActionEvents
     {
         
@@ -128,8 +128,8 @@ namespace CADDYFRAMELib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("44D5CA01-2BF6-11D4-AC8F-00105A4925FC")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICADdyCommandEvents
     {
         
@@ -146,8 +146,8 @@ namespace CADDYFRAMELib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3527CC31-8388-11D6-99A0-00105A492792")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICADdyTargetEvents
     {
         
@@ -206,8 +206,8 @@ namespace CADDYFRAMELib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3819D135-C445-11D4-AD49-00105A4925FC")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICADdyUndoRedoEvents
     {
         
