@@ -26,7 +26,7 @@ namespace CADDYFRAMELib
 
     [Guid("BFFD6911-67A1-11D4-ACE5-00105A4925FC")]
     [ComImport()]
-    [TypeLibType( ( short ) ( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual ) )]
+    [TypeLibType( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual )]
     public interface ICADdyEvent
     {
         // Method: ChgToBreak

@@ -29,7 +29,7 @@ namespace CADDYFRAMELib
 
     [Guid("D330F3DE-0F91-11D4-AC6E-00105A4925FC")]
     [ComImport()]
-    [TypeLibType( ( short ) ( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual ) )]
+    [TypeLibType( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual )]
     public interface ICADdyFrameManager
     {
         // Method: ExecuteCommand

@@ -18,7 +18,7 @@ namespace CADDYFRAMELib
 
     [Guid("54D2F491-2BE6-11D4-AC8F-00105A4925FC")]
     [ComImport()]
-    [TypeLibType( ( short ) ( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual ) )]
+    [TypeLibType( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual )]
     public interface ICADdyGlobalSelectionList : System.Collections.IEnumerable
     {
         // Get _NewEnum property

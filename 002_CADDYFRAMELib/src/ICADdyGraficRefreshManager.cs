@@ -20,7 +20,7 @@ namespace CADDYFRAMELib
 
     [Guid("EA6164A5-F12B-11D4-90AC-0060974B166B")]
     [ComImport()]
-    [TypeLibType( ( short ) ( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual ) )]
+    [TypeLibType( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual )]
     public interface ICADdyGraficRefreshManager
     {
         // Method: StartGraficRefresh

@@ -17,7 +17,7 @@ namespace CADDYFRAMELib
 
     [Guid("8EEE463D-5765-48F7-B7FF-EC4EF1C5A06E")]
     [ComImport()]
-    [TypeLibType( ( short ) ( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual ) )]
+    [TypeLibType( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual )]
     public interface ICADdyOptionsPools : System.Collections.IEnumerable
     {
         // Get _NewEnum property

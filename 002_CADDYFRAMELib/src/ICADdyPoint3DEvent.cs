@@ -17,7 +17,7 @@ namespace CADDYFRAMELib
 
     [Guid("54D2F465-2BE6-11D4-AC8F-00105A4925FC")]
     [ComImport()]
-    [TypeLibType( ( short ) ( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual ) )]
+    [TypeLibType( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual )]
     public interface ICADdyPoint3DEvent
     {
         // Get Position3D property

@@ -17,7 +17,7 @@ namespace CADDYFRAMELib
 
     [Guid("00AF06F8-C444-11D4-AD49-00105A4925FC")]
     [ComImport()]
-    [TypeLibType( ( short ) ( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual ) )]
+    [TypeLibType( TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual )]
     public interface ICADdyUndoRedoManager
     {
         // Method: SwitchState
