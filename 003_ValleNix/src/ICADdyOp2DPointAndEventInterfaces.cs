@@ -6,23 +6,23 @@ namespace ValleNix
     [global::System.Runtime.InteropServices.GuidAttribute("54D2FA91-2BE6-11D4-AC8F-00105A4925FC")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(512)))]
     public interface ICADdyOp2DPoint : ValleNix.ICADdyObject, ValleNix.ICADdyOpObject, ValleNix.ICADdyOp2DElement, ValleNix.ICADdyUserAttributes, ValleNix.ICADdyAttributeOwner, ValleNix.ICADdyScanTreeEvents {
-        new void GetWrapped(out uint pObj);
+        void GetWrapped(out uint pObj);
         
         new ValleNix.ICADdyObject Copy();
         
         new void Delete();
         
-        new void Add(ValleNix.ICADdyChild __MIDL__ICADdyParent0000);
+        void Add(ValleNix.ICADdyChild __MIDL__ICADdyParent0000);
 
-        new void Remove(ValleNix.ICADdyChild __MIDL__ICADdyParent0001);
+        void Remove(ValleNix.ICADdyChild __MIDL__ICADdyParent0001);
 
-        new void ScanTree([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.ICADdyScanTreeEventSink pIScanTreeEventSink);
+        void ScanTree([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.ICADdyScanTreeEventSink pIScanTreeEventSink);
 
-        new void ScanTreeCP();
+        void ScanTreeCP();
         
-        new void ScanTreeKindOf([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.ICADdyScanTreeEventSink pIScanTreeEventSink, [In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyClass pIClass);
+        void ScanTreeKindOf([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.ICADdyScanTreeEventSink pIScanTreeEventSink, [In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyClass pIClass);
 
-        new void ScanTreeKindOfCP([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyClass pIClass);
+        void ScanTreeKindOfCP([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyClass pIClass);
 
         new void InitDynamicMode();
         
