@@ -8,7 +8,6 @@ namespace ValleNix {
     public interface ICADdyAttribute {
         
         [DispId(1)]
-        [return: MarshalAs(UnmanagedType.Interface)]
         ICADdyObject Owner {
             [DispId(1)]
             [return: MarshalAs(UnmanagedType.Interface)]
