@@ -3,7 +3,7 @@ namespace ValleNix
     using System;
     using System.Runtime.InteropServices;
 
-    [Guid("54D2FAD1-2BE6-11d4-AC8F-00105A4925FC"), TypeLibType((short) 2)]
+    [Guid("54D2FAD1-2BE6-11d4-AC8F-00105A4925FC"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
     [ClassInterface((short)0)]

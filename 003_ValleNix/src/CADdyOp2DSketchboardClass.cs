@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 namespace ValleNix
 {
     // CLASS : CADdyOp2DSketchboard
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface((short)0)]
     [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
     [Guid("54D2FADA-2BE6-11D4-AC8F-00105A4925FC")]

@@ -5,7 +5,7 @@ namespace ValleNix
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
-    [ComImport, TypeLibType(2), Guid("631D0E36-1041-11D4-AC71-00105A4925FC"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("631D0E36-1041-11D4-AC71-00105A4925FC"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
     public class CADdyOp2DStraSegClass : ICADdyOp2DStraSeg, CADdyOp2DStraSeg, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp2DElement, ICADdyOpCurve, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]

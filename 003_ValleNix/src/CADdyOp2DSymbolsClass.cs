@@ -6,7 +6,7 @@ namespace ValleNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("64397023-B3E0-11D4-AD32-00105A4925FC")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CADdyOp2DSymbolsClass : ICADdyOp2DSymbols, CADdyOp2DSymbols, System.Collections.IEnumerable {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -6,7 +6,7 @@ namespace ValleNix {
     [System.Runtime.InteropServices.GuidAttribute("41A38A05-03F7-11D5-90C0-0060974B166B")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CADdyOp3DAnnotationClass : ValleNix.ICADdyOp3DAnnotation, ValleNix.CADdyOp3DAnnotation, ValleNix._ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ValleNix.ICADdyObject, ValleNix.ICADdyChild, ValleNix.ICADdyParent, ValleNix.ICADdyOpObject, ValleNix.ICADdyOp2DElement, ValleNix.ICADdyUserAttributes, ValleNix.ICADdyAttributeOwner, ValleNix._ICADdyScanTreeEvents_Event {
 
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]

@@ -8,7 +8,7 @@ namespace ValleNix
 
     /// <summary>Wrapper for COM class: CADdyOp3DAxisClass</summary>
     [Guid("54D2FB22-2BE6-11D4-AC8F-00105A4925FC")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
     [ClassInterface((short)0)]
     [ComImport]

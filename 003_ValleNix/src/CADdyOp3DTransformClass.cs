@@ -5,7 +5,7 @@ namespace ValleNix
 	using System.Runtime.InteropServices;
 
 
-	[ComImport, Guid("6257EF66-980C-11D7-99D1-00105A492792"), TypeLibType(0x0002)]
+	[ComImport, Guid("6257EF66-980C-11D7-99D1-00105A492792"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
 	public class CADdyOp3DTransformClass : ICADdyOp3DTransform, CADdyOp3DTransform, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp3DElement, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event {

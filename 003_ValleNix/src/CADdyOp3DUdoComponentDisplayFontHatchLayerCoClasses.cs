@@ -7,7 +7,7 @@ namespace ValleNix {
     
     [ComImport]
     [Guid("41A38A0D-03F7-11D5-90BF-0060974B166B")]
-    [TypeLibType(((System.Int16)(2))), ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     public class CADdyOp3DUdoComponentClass : ICADdyOp3DUdoComponent, CADdyOp3DUdoComponent, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp3DElement, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event {
         
@@ -160,7 +160,7 @@ namespace ValleNix {
     
     [ComImport]
     [Guid("54D2FB46-2BE6-11D4-AC8F-00105A4925FC")]
-    [TypeLibType(((System.Int16)(2))), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CADdyOpDisplayModeClass : ICADdyOpDisplayMode, CADdyOpDisplayMode {
         
         [DispId(7)]
@@ -175,7 +175,7 @@ namespace ValleNix {
         ComImport, 
         Guid("A4D2FB46-2BE6-11D4-AC8F-00105A4925FC")
     ]
-    [TypeLibType(((System.Int16)(2))), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CADdyOpDisplaySwitchClass : ICADdyOpDisplaySwitch, CADdyOpDisplaySwitch {
         
         [DispId(7)]
@@ -190,7 +190,7 @@ namespace ValleNix {
         ComImport, 
         Guid("54D2FB4F-2BE6-11D4-AC8F-00105A4925FC")
     ]
-    [TypeLibType(((System.Int16)(2))), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CADdyOpFontClass : ICADdyOpFont, CADdyOpFont, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject {
         
         [DispId(8)]
@@ -217,7 +217,7 @@ namespace ValleNix {
     [
         ComImport, 
         Guid("F04F1E75-B3C3-11D4-AD32-00105A4925FC"), 
-        TypeLibType(((System.Int16)(2)))
+        TypeLibType(TypeLibTypeFlags.FCanCreate)
     ]
     [ClassInterface(ClassInterfaceType.None)]
     public class CADdyOpFontManagerClass : ICADdyOpFontManager, CADdyOpFontManager {
@@ -239,7 +239,7 @@ namespace ValleNix {
         ComImport, 
         Guid("42C7F593-0BFF-11D5-90C6-0060974B166B")
     ]
-    [TypeLibType(((System.Int16)(2))), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CADdyOpFontsClass : ICADdyOpFonts, CADdyOpFonts, System.Collections.IEnumerable {
         
         [DispId(-4)]
@@ -253,7 +253,7 @@ namespace ValleNix {
     
     [ComImport]
     [Guid("54D2FB6A-2BE6-11D4-AC8F-00105A4925FC")]
-    [TypeLibType(((System.Int16)(2))), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CADdyOpHatchStyleClass : ICADdyOpHatchStyle, CADdyOpHatchStyle, CADDYCOMPONENTLib.ICADdyComponent {
         
         [TypeLibFunc(((System.Int16)(1)))]
@@ -264,7 +264,7 @@ namespace ValleNix {
         ComImport, 
         Guid("54D2FB34-2BE6-11D4-AC8F-00105A4925FC")
     ]
-    [TypeLibType(((System.Int16)(2))), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CADdyOpLayerClass : ICADdyOpLayer, CADdyOpLayer, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject {
         
         [DispId(4)]

@@ -4,7 +4,7 @@ namespace ValleNix
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("54D2FA91-2BE6-11D4-AC8F-00105A4925FC")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(512)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
     public interface ICADdyOp2DPoint : ValleNix.ICADdyObject, ValleNix.ICADdyOpObject, ValleNix.ICADdyOp2DElement, ValleNix.ICADdyUserAttributes, ValleNix.ICADdyAttributeOwner, ValleNix.ICADdyScanTreeEvents {
         void GetWrapped(out uint pObj);
         
