@@ -6,7 +6,7 @@ namespace ValleNix
     [Guid("54D2FAD1-2BE6-11d4-AC8F-00105A4925FC"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class CADdyOp2DDraftClass : ICADdyOp2DDraft, CADdyOp2DDraft, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyParent, ICADdyChild, ICADdyOpObject, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
     {
         [DispId(3)]

@@ -9,7 +9,7 @@ namespace ValleNix
 {
     // CLASS : CADdyOp2DSketchboard
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
     [Guid("54D2FADA-2BE6-11D4-AC8F-00105A4925FC")]
     [ComImport]

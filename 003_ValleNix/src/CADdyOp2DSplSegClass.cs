@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ValleNix
 {
-	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("54D2FA89-2BE6-11D4-AC8F-00105A4925FC"), ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0"), ClassInterface((short)0)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("54D2FA89-2BE6-11D4-AC8F-00105A4925FC"), ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
 	public class CADdyOp2DSplSegClass : ICADdyOp2DSplSeg, CADdyOp2DSplSeg, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp2DElement, ICADdyOpCurve, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -6,7 +6,7 @@ namespace ValleNix
   [ComImport]
   [Guid("54D2FA77-2BE6-11D4-AC8F-00105A4925FC")]
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
   public class CADdyOp2DStraightClass : ICADdyOp2DStraight, CADdyOp2DStraight, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ValleNix.ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp2DElement, ICADdyOpCurve, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
   {

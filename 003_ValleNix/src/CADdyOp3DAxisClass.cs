@@ -10,7 +10,7 @@ namespace ValleNix
     [Guid("54D2FB22-2BE6-11D4-AC8F-00105A4925FC")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class CADdyOp3DAxisClass : ICADdyOp3DAxis, CADdyOp3DAxis, _ICADdyAttributeEvents_Event, ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp3DElement, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
     {

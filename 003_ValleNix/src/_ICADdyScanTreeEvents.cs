@@ -4,7 +4,7 @@ namespace ValleNix
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("5C110281-D66F-11D4-9097-0060974B166B"), InterfaceType((short) 2)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("5C110281-D66F-11D4-9097-0060974B166B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _ICADdyScanTreeEvents
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
