@@ -16,7 +16,7 @@ namespace ValleNix
         public virtual extern void GetSize(out double pdSizeX, out double pdSizeY);
         [DispId(5)]
         public virtual extern void SetSize([In] double dSizeX, [In] double dSizeY);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ICADdyObject Copy();
@@ -35,43 +35,43 @@ namespace ValleNix
         public virtual extern void AddUserAttFile([In, MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeFile pIUserAttTypeFile, [In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdyFileName pIFileName, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstFile ppIUserAttInstFile);
         public virtual extern void RemoveUserAttributeByValue([In, MarshalAs(UnmanagedType.Interface)] ICADdyUserAttType pIUserAttType, [In, MarshalAs(UnmanagedType.BStr)] string sValue);
         public virtual extern void RemoveUserAttribute([In, MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Reset();
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnSplit([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnMerge([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnCopy([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModify();
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnDelete();
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnNotify([In, MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddChild([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveChild([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitModify();
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitModify();
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitDynamic();
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitDynamic();
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAbortDynamic();
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn2DModify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn3DModify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddToParent([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveFromParent([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModifyAppearance();
         public virtual extern void Notify([In, MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In, MarshalAs(UnmanagedType.IUnknown)] object pData);
 

@@ -18,7 +18,7 @@ namespace ValleNix
 
         // METHODS
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -71,79 +71,79 @@ namespace ValleNix
         virtual public extern void RemoveUserAttribute([In][MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void Reset();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnSplit([In][MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnMerge([In][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnCopy([In][MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnModify();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnDelete();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnNotify([In][MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnAddChild([In][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnRemoveChild([In][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnInitModify();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnExitModify();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnInitDynamic();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnExitDynamic();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnAbortDynamic();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOn2DModify([In][MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOn3DModify([In][MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnAddToParent([In][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnRemoveFromParent([In][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         virtual public extern void FireOnModifyAppearance();
         
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ namespace ValleNix
   [ComSourceInterfaces("ValleNix._ICADdyAttributeEvents\0ValleNix._ICADdyScanTreeEvents\0\0")]
   public class CADdyOp2DStraightClass : ICADdyOp2DStraight, CADdyOp2DStraight, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ValleNix.ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp2DElement, ICADdyOpCurve, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event
   {
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -84,62 +84,62 @@ namespace ValleNix
     public virtual extern void RemoveUserAttributeByValue([MarshalAs(UnmanagedType.Interface), In] ICADdyUserAttType pIUserAttType, [MarshalAs(UnmanagedType.BStr), In] string sValue);
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void RemoveUserAttribute([MarshalAs(UnmanagedType.Interface), In] ICADdyOpUserAttInst pIOpUserAttInst);
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Reset();
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnSplit([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pINewObject);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public virtual extern void FireOnMerge([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIMergedObject);
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnCopy([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pINewObject);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public virtual extern void FireOnModify();
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnDelete();
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnNotify([MarshalAs(UnmanagedType.Interface), In] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public virtual extern void FireOnAddChild([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIObject);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public virtual extern void FireOnRemoveChild([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIObject);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public virtual extern void FireOnInitModify();
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnExitModify();
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnInitDynamic();
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnExitDynamic();
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnAbortDynamic();
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOn2DModify([MarshalAs(UnmanagedType.Interface), In] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOn3DModify([MarshalAs(UnmanagedType.Interface), In] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public virtual extern void FireOnAddToParent([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIObject);
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FireOnRemoveFromParent([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIObject);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public virtual extern void FireOnModifyAppearance();
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Notify([MarshalAs(UnmanagedType.BStr), In] string bstrEventName, [MarshalAs(UnmanagedType.IUnknown), In] object pData);

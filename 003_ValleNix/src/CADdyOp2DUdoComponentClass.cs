@@ -24,7 +24,7 @@ namespace ValleNix
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern void CloseChangeMode();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void GetWrapped([global::System.Runtime.InteropServices.ComAliasNameAttribute("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
         
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -80,61 +80,61 @@ namespace ValleNix
         
         public virtual extern void RemoveUserAttribute([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.ICADdyOpUserAttInst pIOpUserAttInst);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void Reset();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnSplit([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.ICADdyObject pINewObject);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnMerge([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.ICADdyObject pIMergedObject);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnCopy([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.ICADdyObject pINewObject);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModify();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnDelete();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnNotify([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddChild([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.ICADdyObject pIObject);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveChild([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.ICADdyObject pIObject);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitModify();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitModify();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitDynamic();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitDynamic();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAbortDynamic();
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn2DModify([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn3DModify([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddToParent([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.ICADdyObject pIObject);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveFromParent([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ValleNix.ICADdyObject pIObject);
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModifyAppearance();
         
         public virtual extern void Notify([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrEventName, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pData);

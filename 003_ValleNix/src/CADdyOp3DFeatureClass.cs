@@ -29,7 +29,7 @@ namespace ValleNix
         public virtual extern void PrincipalAxes([In()]double dAccuracy, [MarshalAs(UnmanagedType.Interface)] out CADdy3DUnitVector ppIAxis1, [MarshalAs(UnmanagedType.Interface)] out CADdy3DUnitVector ppIAxis2, [MarshalAs(UnmanagedType.Interface)] out CADdy3DUnitVector ppIAxis3);
         [DispId(11)]
         public virtual extern void InertiaTensor([In()]double dAccuracy, out double pXX, out double pYY, out double pZZ, out double pXY, out double pXZ, out double pYZ);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ICADdyObject Copy();
@@ -58,43 +58,43 @@ namespace ValleNix
         public virtual extern void AddUserAttFile([In()][MarshalAs(UnmanagedType.Interface)] CADdyUserAttTypeFile pIUserAttTypeFile, [In()][MarshalAs(UnmanagedType.Interface)] CADdyFileName pIFileName, [MarshalAs(UnmanagedType.Interface)] out CADdyOpUserAttInstFile ppIUserAttInstFile);
         public virtual extern void RemoveUserAttributeByValue([In()][MarshalAs(UnmanagedType.Interface)] ICADdyUserAttType pIUserAttType, [In()][MarshalAs(UnmanagedType.BStr)] string sValue);
         public virtual extern void RemoveUserAttribute([In()][MarshalAs(UnmanagedType.Interface)] ICADdyOpUserAttInst pIOpUserAttInst);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Reset();
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnSplit([In()][MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnMerge([In()][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnCopy([In()][MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModify();
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnDelete();
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnNotify([In()][MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddChild([In()][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveChild([In()][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitModify();
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitModify();
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitDynamic();
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitDynamic();
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAbortDynamic();
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn2DModify([In()][MarshalAs(UnmanagedType.Interface)] CADdy2DTransform pI2DTransform);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn3DModify([In()][MarshalAs(UnmanagedType.Interface)] CADdy3DTransform pI3DTransform);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddToParent([In()][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveFromParent([In()][MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModifyAppearance();
         public virtual extern void Notify([In()][MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In()][MarshalAs(UnmanagedType.IUnknown)] object pData);
 

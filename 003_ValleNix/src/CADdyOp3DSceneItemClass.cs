@@ -16,7 +16,7 @@ namespace ValleNix {
     public class CADdyOp3DSceneItemClass : ICADdyOp3DSceneItem, CADdyOp3DSceneItem, _ICADdyAttributeEvents_Event, CADDYCOMPONENTLib.ICADdyComponent, ICADdyObject, ICADdyChild, ICADdyParent, ICADdyOpObject, ICADdyOp3DElement, ICADdyUserAttributes, ICADdyAttributeOwner, _ICADdyScanTreeEvents_Event {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -95,79 +95,79 @@ namespace ValleNix {
         public virtual extern void RemoveUserAttribute([MarshalAs(UnmanagedType.Interface), In] ICADdyOpUserAttInst pIOpUserAttInst);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Reset();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnSplit([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pINewObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnMerge([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIMergedObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnCopy([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pINewObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModify();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnDelete();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnNotify([MarshalAs(UnmanagedType.Interface), In] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddChild([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveChild([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitModify();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitModify();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitDynamic();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitDynamic();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAbortDynamic();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn2DModify([MarshalAs(UnmanagedType.Interface), In] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn3DModify([MarshalAs(UnmanagedType.Interface), In] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddToParent([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIObject);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveFromParent([MarshalAs(UnmanagedType.Interface), In] ICADdyObject pIObject);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModifyAppearance();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -23,7 +23,7 @@ namespace ValleNix {
         [DispId(4)]
         public virtual extern void CloseChangeMode();
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
         
         public virtual extern ICADdyObject Copy();
@@ -74,78 +74,78 @@ namespace ValleNix {
         
         public virtual extern void RemoveUserAttribute([In] ICADdyOpUserAttInst pIOpUserAttInst);
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Reset();
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnSplit([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnMerge([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnCopy([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModify();
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnDelete();
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnNotify([In, MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddChild([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveChild([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitModify();
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitModify();
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnInitDynamic();
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnExitDynamic();
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAbortDynamic();
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn2DModify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOn3DModify([In, MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnAddToParent([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnRemoveFromParent([In, MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
 
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FireOnModifyAppearance();
 
         
@@ -199,7 +199,7 @@ namespace ValleNix {
         [DispId(9)]
         public virtual extern void Delete();
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
         
         public virtual extern ICADdyObject Copy();
@@ -243,7 +243,7 @@ namespace ValleNix {
     public class CADdyOpFontsClass : ICADdyOpFonts, CADdyOpFonts, System.Collections.IEnumerable {
         
         [DispId(-4)]
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         
@@ -256,7 +256,7 @@ namespace ValleNix {
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CADdyOpHatchStyleClass : ICADdyOpHatchStyle, CADdyOpHatchStyle, CADDYCOMPONENTLib.ICADdyComponent {
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
     }
     
@@ -273,7 +273,7 @@ namespace ValleNix {
         [DispId(5)]
         public virtual extern void Delete();
         
-        [TypeLibFunc(((System.Int16)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void GetWrapped([ComAliasName("CADDYCOMPONENTLib.ULONG_PTR")] out uint pObj);
         
         public virtual extern ICADdyObject Copy();

@@ -8,79 +8,79 @@ namespace ValleNix {
     public interface ICADdyAttributeOwner {
         
         [DispId(100)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Reset();
         
         [DispId(1)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnSplit([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
         
         [DispId(2)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnMerge([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIMergedObject);
         
         [DispId(3)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnCopy([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pINewObject);
         
         [DispId(4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnModify();
         
         [DispId(5)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnDelete();
         
         [DispId(6)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnNotify([In()] [MarshalAs(UnmanagedType.Interface)] CADdyAttributeEvent __MIDL__ICADdyAttributeOwner0000);
         
         [DispId(7)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnAddChild([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
         
         [DispId(8)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnRemoveChild([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
         
         [DispId(9)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnInitModify();
         
         [DispId(10)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnExitModify();
         
         [DispId(11)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnInitDynamic();
         
         [DispId(12)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnExitDynamic();
         
         [DispId(13)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnAbortDynamic();
         
         [DispId(14)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOn2DModify([In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy2DTransform pI2DTransform);
         
         [DispId(15)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOn3DModify([In()] [MarshalAs(UnmanagedType.Interface)] CADDYDATATYPESLib.CADdy3DTransform pI3DTransform);
         
         [DispId(16)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnAddToParent([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
         
         [DispId(17)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnRemoveFromParent([In()] [MarshalAs(UnmanagedType.Interface)] ICADdyObject pIObject);
         
         [DispId(18)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FireOnModifyAppearance();
         
         [DispId(200)]

@@ -8,7 +8,7 @@ namespace ValleNix {
     public interface ICADdyClasses : System.Collections.IEnumerable {
         
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -19,7 +19,7 @@ namespace ValleNix {
         CADdyClass Find([In()] [MarshalAs(UnmanagedType.BStr)] string sName);
         
         [DispId(100)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In()] [MarshalAs(UnmanagedType.Interface)] CADdyClass pISuperClass);
     }
     

@@ -9,7 +9,7 @@ namespace ValleNix
     [Guid("5DAE0325-B3DB-11D4-AD32-00105A4925FC"), ComImport, TypeLibType((short) 0x1040)]
     public interface ICADdyOp2DSymbols : IEnumerable
     {
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
         [DispId(2)]

@@ -12,7 +12,7 @@ namespace ValleNix
     public interface ICADdySubLayers : System.Collections.IEnumerable
     {
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
@@ -50,7 +50,7 @@ namespace ValleNix
     public interface ICADdyUdoClasses : System.Collections.IEnumerable
     {
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
@@ -70,7 +70,7 @@ namespace ValleNix
         [DispId(4)]
         ValleNix.CADdyUdoClass CreateUdoClassWithSuperClass([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyUdoClass pIUdoSuperClass, [In()] [MarshalAs(UnmanagedType.BStr)] string sName);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(100)]
         void Init([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyUdoClass pISuperUdoClass);
@@ -332,7 +332,7 @@ namespace ValleNix
     public interface ICADdyUdoObjectList : System.Collections.IEnumerable
     {
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
@@ -359,12 +359,12 @@ namespace ValleNix
     public interface ICADdyUdoObjects : System.Collections.IEnumerable
     {
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(100)]
         void Init([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyUdoClass pIUdoClass);
@@ -379,7 +379,7 @@ namespace ValleNix
     public interface ICADdyUdoProperties : System.Collections.IEnumerable
     {
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
@@ -398,7 +398,7 @@ namespace ValleNix
         [DispId(4)]
         void Remove([MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyUdoProperty pIUdoProperty);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(100)]
         void Init([In()] [MarshalAs(UnmanagedType.Interface)] ValleNix.CADdyUdoClass pIUdoClass, [In()] int eStatic);
