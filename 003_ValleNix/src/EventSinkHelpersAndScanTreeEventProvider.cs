@@ -71,27 +71,27 @@ namespace ValleNix
             // These sixteen bytes form the ID of the event interface; the Guid constructor
             // requires exactly 16 bytes.
             byte[] tempArray = new byte[16] {
-                    ((byte)(129)),
-                    ((byte)(2)),
-                    ((byte)(17)),
-                    ((byte)(92)),
-                    ((byte)(111)),
-                    ((byte)(214)),
-                    ((byte)(212)),
-                    ((byte)(17)),
-                    ((byte)(144)),
-                    ((byte)(151)),
-                    ((byte)(0)),
-                    ((byte)(96)),
-                    ((byte)(151)),
-                    ((byte)(75)),
-                    ((byte)(22)),
-                    ((byte)(107))};
+                    129,
+                    2,
+                    17,
+                    92,
+                    111,
+                    214,
+                    212,
+                    17,
+                    144,
+                    151,
+                    0,
+                    96,
+                    151,
+                    75,
+                    22,
+                    107};
             theGuid = new System.Guid(tempArray);
             // A failing HRESULT from this call surfaces as an exception before m_ConnectionPoint
             // is assigned, so the field stays null and the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref theGuid, out pOutConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pOutConnectionPoint));
+            m_ConnectionPoint = pOutConnectionPoint;
             // The list is created together with the connection point, so the two are always set or
             // cleared as a pair.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -113,10 +113,10 @@ namespace ValleNix
                 int Cookie = 0;
                 // Advise hands the helper to the component and returns the cookie that later
                 // identifies it; if Advise throws, nothing is added to the list.
-                this.m_ConnectionPoint.Advise(((object)(eventSinkHelper)), out Cookie);
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out Cookie);
                 eventSinkHelper.m_dwCookie = Cookie;
                 eventSinkHelper.m_OnScanTreeDelegate = eventSink;
-                this.m_aEventSinkHelpers.Add(((object)(eventSinkHelper)));
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {

@@ -41,7 +41,7 @@ namespace ValleNix
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			Guid tmp = new Guid(0x44d5ca02,0x2bf6,0x11d4,0xac,0x8f,0x00,0x10,0x5a,0x49,0x25,0xfc);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			// A fresh list keeps helpers from an earlier connection from being carried over. After
 			// a full teardown m_aEventSinkHelpers is null, so Add would fail without this line.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
