@@ -2,10 +2,6 @@ namespace ValleNix {
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using UCOMIConnectionPoint = System.Runtime.InteropServices.ComTypes.IConnectionPoint;
-    using UCOMIConnectionPointContainer = System.Runtime.InteropServices.ComTypes.IConnectionPointContainer;
-    using UCOMIEnumConnectionPoints = System.Runtime.InteropServices.ComTypes.IEnumConnectionPoints;
-    using UCOMIEnumConnections = System.Runtime.InteropServices.ComTypes.IEnumConnections;
 
     
     /// <summary>
