@@ -47,7 +47,7 @@ namespace ValleNix
             m_OnScanTreeDelegate = null;
         }
     }
-    internal sealed partial class _ICADdyScanTreeEvents_EventProvider : ValleNix._ICADdyScanTreeEvents_Event, System.IDisposable
+    internal sealed class _ICADdyScanTreeEvents_EventProvider : ValleNix._ICADdyScanTreeEvents_Event, System.IDisposable
     {
         /// <summary>
         /// Source object passed to the constructor; only Init uses it, to look up the connection

@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 namespace ValleNix
 {
-	internal sealed partial class _ICADdyAttributeEvents_EventProvider : _ICADdyAttributeEvents_Event, IDisposable
+	internal sealed class _ICADdyAttributeEvents_EventProvider : _ICADdyAttributeEvents_Event, IDisposable
 	{
 
 		/// <summary>
